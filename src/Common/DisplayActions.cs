@@ -1,0 +1,36 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using System.Drawing;
+
+namespace PridaVia.Common
+{
+    class DisplayActions
+    {
+        public static void UpdateActionMessage(String actionMessage, ref Label statusLabel, ref Timer timer, Boolean repeatable = true)
+        {
+            // When repeatable is false, the message is skipped if it already appears anywhere in
+            // the label. Contains would throw on a null actionMessage here, so the later null
+            // check only matters when repeatable is true.
+            if (repeatable || !statusLabel.Text.Contains(actionMessage))
+            {
+                if (actionMessage != null)
+                {
+                    statusLabel.ForeColor = Color.FromArgb(0, 0, 0);
+                    if (statusLabel.Text == "")
+                        statusLabel.Text = actionMessage;
+                    else
+                    {
+                        // The newest message goes on top. For example, "A" then "B" shows
+                        // "B\n\rA".
+                        statusLabel.Text = actionMessage + "\n\r" + statusLabel.Text;
+                    }
+
+                    // The timer is restarted on every new message. Its Tick handler, set
+                    // elsewhere, is what clears the text.
+                    timer.Start();
+                }
+            }
+        }
+    }
+}

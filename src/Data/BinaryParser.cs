@@ -1,0 +1,130 @@
+/// <summary>
+/// This class contains utilities meant to assist with the generation, 
+/// parsing, validating, or other manipulations of binary data.
+/// </summary>
+using System;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace PridaVia.Data
+{
+    /// <summary>
+    /// BinaryParser uses javascript to convert a text file with binary data using MPON notation into
+    /// a stream of JSON objects for the user to edit. Afterwards,  BinaryParser converts these objects back into binary data
+    /// </summary>
+    public class BinaryParser
+    {
+        private WebBrowser web;
+        private string html;
+
+        /// <summary>
+        /// The constructor for the binary parser. 
+        /// 
+        /// Initializes an invisible web browser with generated html containing our mpon and our JavaScript code. 
+        /// </summary>
+        public BinaryParser()
+        {
+            // html contains generated html script elements for our embedded mpon and javascript files
+            html = "<!DOCTYPE HTML PUBLIC \"-//W3C//DTD HTML 4.0 Transitional//EN\"><html><head><title></title></head><body><script type=\"text/javascript\">\n";
+            var properties = typeof(Properties.Resources).GetProperties(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public);
+
+            // for each of our properties that is a string (javascript file), append it to our html file
+            foreach (var prop in properties)
+            {
+                // Only string resources are treated as script text; other resource types are
+                // skipped.
+                if (prop.PropertyType.FullName == "System.String")
+                {
+                    html = html + (string)prop.GetValue(null, null) + "\n";
+                }
+            }
+           
+            // for each of our messages, create a javascript object that will be saved in our javascript context for later mutation
+            string callCreationString = "";
+
+            // checks for updated message
+            string callUpdateString = "";
+            foreach (BinaryObject bo in Message.Table)
+            {
+                // Each message name becomes both the global variable and its constructor, so names
+                // must be valid script identifiers and must not collide.
+                callCreationString += "var " + bo.Name + " = new " + bo.Name + "();\n";
+                callUpdateString += (callUpdateString.Length == 0 ? "  if(" : "  else if(") +
+                    bo.Name + ".update(msg)) { if(dumpId != null && " + bo.Name + ".generateDumpString) ret = " + bo.Name +
+                    ".generateDumpString(false, dumpId); }\n";
+            }
+            // The generated update(msg, dumpId) tries each message object in Message.Table order
+            // and stops at the first whose update(msg) returns true, so table order decides which
+            // object claims a message. It returns "" unless that object matched, dumpId was given
+            // and it defines generateDumpString.
+            html += callCreationString + "function update(msg, dumpId) {\n  var ret = \"\";\n" + callUpdateString + "  return ret;\n}\n" + "</script></body></html>";
+            web = new System.Windows.Forms.WebBrowser();
+            web.AllowWebBrowserDrop = false;
+            web.IsWebBrowserContextMenuEnabled = false;
+            web.WebBrowserShortcutsEnabled = false;
+            web.DocumentText = html;
+            // DocumentText loads asynchronously, so script calls made before loading finishes have
+            // no document functions to invoke.
+            web.ScriptErrorsSuppressed = true;
+        }
+
+
+        public delegate String InvokeCommandDel(String cmd, String arg, String subid = null);
+        private String InvokeCommand(String cmd, String arg, String subid = null)
+        {
+            string ret = String.Empty;
+            try
+            {
+                if (web != null)
+                {
+                    if (web.InvokeRequired)
+                    {
+                        // Script calls must run on the thread that owns the browser, so calls from
+                        // other threads are marshalled back through Invoke to this same method.
+                        ret = web.Invoke(new InvokeCommandDel(this.InvokeCommand), new object[] { cmd, arg, subid }) as String;
+                    }
+                    else
+                    {
+                        object[] invokePayload = { arg, subid };
+                        // The script function receives (arg, subid); the browser passes subid as
+                        // null when it is not given.
+                        Object val = web.Document.InvokeScript(cmd, invokePayload);
+                        if (val != null) { ret = val.ToString(); }
+                    }
+                }
+            }
+            catch (Exception) { }
+
+            return ret;
+        }
+
+        /// <summary>
+        /// In our javascript, generate an json object with the given message ID from the input message.
+        /// </summary>
+        /// <param name="input">The binary object containing the message</param>
+        /// <returns>A string containing the javascript object</returns>
+        public string Update(string input)
+        {
+            return Update(input, null);
+        }
+        public string Update(string input, string subid)
+        {
+            return InvokeCommand("update", input, subid);
+        }
+
+        /// <summary>
+        /// Evaluate javascript in BinaryParser js context.
+        /// </summary>
+        /// <param name="args">Javascript code to be evaluated.</param>
+        /// <returns>The result of the evaluation</returns>
+        public string Evaluate(string args)
+        {
+            return InvokeCommand("eval", args);
+        }
+
+        /// <summary>
+        /// Resets the stored JS objects by reloading the document.
+        /// </summary>
+        public void Reset() { web.DocumentText = html; }
+    }
+}
