@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using PridaVia.Data;
+using Message = PridaVia.Data.Message;
 
 namespace PridaVia.Views.OptionsAndLicense
 {

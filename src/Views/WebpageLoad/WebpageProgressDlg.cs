@@ -696,7 +696,7 @@ namespace PridaVia.Views.WebpageLoad
                             SetState(eNovaState.NovaWaitWrite);
                             break;
 
-                        case WebRet.WebError:
+                        case WebRet.WebERR:
                         default:
                             LoadError(m_cWebFile.GetLastError(), false);
                             SetState(eNovaState.NovaWaitCancel);

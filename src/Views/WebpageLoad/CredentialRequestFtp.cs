@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+
+namespace PridaVia.Views.WebpageLoad
+{
+    /// <summary>
+    /// Asks for the unit's FTP login. LoadWebpage creates it, but no job shows it.
+    /// </summary>
+    public class CredentialRequestFtp : Form
+    {
+    }
+}

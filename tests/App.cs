@@ -1,0 +1,128 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using PridaVia.Views;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace PridaVia.Tests
+{
+    /// <summary>
+    /// The program's main window, opened once on its own UI thread as Program.Main opens it; the
+    /// tests drive its panels through that thread.
+    /// </summary>
+    public static class App
+    {
+        private static MainDisplayForm form;
+
+        public static MainDisplayForm Form
+        {
+            get
+            {
+                lock (typeof(App))
+                {
+                    if (form == null)
+                    {
+                        ManualResetEvent shown = new ManualResetEvent(false);
+                        Thread ui = new Thread(() =>
+                        {
+                            Application.EnableVisualStyles();
+                            form = new MainDisplayForm();
+                            form.Shown += (s, e) => shown.Set();
+                            Application.Run(form);
+                        });
+                        ui.SetApartmentState(ApartmentState.STA);
+                        ui.IsBackground = true;
+                        ui.Start();
+                        shown.WaitOne();
+                    }
+                    return form;
+                }
+            }
+        }
+
+        public static T Run<T>(Func<T> call)
+        {
+            return (T)Form.Invoke(call);
+        }
+
+        public static void Run(Action call)
+        {
+            Form.Invoke(call);
+        }
+
+        /// <summary>
+        /// The panel of the given type, made visible by selecting the tabs that hold it.
+        /// </summary>
+        public static T Show<T>() where T : Control
+        {
+            return Run(() =>
+            {
+                T panel = All<T>(Form).First();
+                for (Control c = panel; c != null; c = c.Parent)
+                {
+                    if (c is TabPage page)
+                    {
+                        ((TabControl)page.Parent).SelectedTab = page;
+                    }
+                }
+                return panel;
+            });
+        }
+
+        public static System.Collections.Generic.IEnumerable<T> All<T>(Control parent) where T : Control
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is T t)
+                {
+                    yield return t;
+                }
+                foreach (T inner in All<T>(c))
+                {
+                    yield return inner;
+                }
+            }
+        }
+
+        public static T Get<T>(Control parent, string name) where T : Control
+        {
+            return Run(() => (T)parent.Controls.Find(name, true).First());
+        }
+
+        public static string Text(Control parent, string name)
+        {
+            return Run(() => parent.Controls.Find(name, true).First().Text);
+        }
+
+        public static void Click(Control parent, string name)
+        {
+            Run(() => ((Button)parent.Controls.Find(name, true).First()).PerformClick());
+        }
+
+        public static void Set(Control parent, string name, string text)
+        {
+            Run(() => { parent.Controls.Find(name, true).First().Text = text; });
+        }
+
+        /// <summary>
+        /// Polls the condition on the UI thread until it holds or the time runs out.
+        /// </summary>
+        public static bool WaitFor(Func<bool> condition, int milliseconds = 10000)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (sw.ElapsedMilliseconds < milliseconds)
+            {
+                if (Run(condition))
+                {
+                    return true;
+                }
+                Thread.Sleep(100);
+            }
+            return Run(condition);
+        }
+    }
+}
