@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using PridaVia.Views;
@@ -18,6 +19,11 @@ namespace PridaVia.Tests
     {
         private static MainDisplayForm form;
 
+        /// <summary>
+        /// The types of the controls on view when the window first showed.
+        /// </summary>
+        public static System.Collections.Generic.List<string> ShownFirst;
+
         public static MainDisplayForm Form
         {
             get
@@ -26,12 +32,19 @@ namespace PridaVia.Tests
                 {
                     if (form == null)
                     {
+                        // Mono reads application settings from the .config of the program it
+                        // started, here the test runner's; this is what PridaVia.exe.config sets.
+                        PridaVia.Properties.Settings.Default["ScanAddress"] = "127.0.0.1";
                         ManualResetEvent shown = new ManualResetEvent(false);
                         Thread ui = new Thread(() =>
                         {
                             Application.EnableVisualStyles();
                             form = new MainDisplayForm();
-                            form.Shown += (s, e) => shown.Set();
+                            form.Shown += (s, e) =>
+                            {
+                                ShownFirst = All<Control>(form).Where(c => c.Visible && c.Parent != null && c.Parent.Visible).Select(c => c.GetType().Name).ToList();
+                                shown.Set();
+                            };
                             Application.Run(form);
                         });
                         ui.SetApartmentState(ApartmentState.STA);
@@ -98,9 +111,37 @@ namespace PridaVia.Tests
             return Run(() => parent.Controls.Find(name, true).First().Text);
         }
 
+        /// <summary>
+        /// Presses the button and waits until its handler returns or shows a message box.
+        /// </summary>
         public static void Click(Control parent, string name)
         {
-            Run(() => ((Button)parent.Controls.Find(name, true).First()).PerformClick());
+            IAsyncResult done = Form.BeginInvoke(new Action(() => ((Button)parent.Controls.Find(name, true).First()).PerformClick()));
+            WaitFor(() => done.IsCompleted || MessageBoxes().Any(), 60000);
+        }
+
+        private static System.Collections.Generic.List<Form> MessageBoxes()
+        {
+            return Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList();
+        }
+
+        /// <summary>
+        /// Waits for a message box, answers it and returns its text; null when none comes.
+        /// </summary>
+        public static string Dialog(DialogResult answer = DialogResult.OK, int milliseconds = 10000)
+        {
+            string text = null;
+            WaitFor(() =>
+            {
+                Form box = MessageBoxes().FirstOrDefault();
+                if (box != null)
+                {
+                    text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                    box.DialogResult = answer;
+                }
+                return box != null;
+            }, milliseconds);
+            return text;
         }
 
         public static void Set(Control parent, string name, string text)

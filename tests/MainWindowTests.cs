@@ -26,9 +26,9 @@ namespace PridaVia.Tests
             Assert.Single(App.Run(() => App.All<StarFireLicensePanel>(form).ToList()));
             Assert.Single(App.Run(() => App.All<LoadWebpage>(form).ToList()));
 
-            ConnectionsPanel connections = App.Show<ConnectionsPanel>();
-            Assert.True(App.Run(() => App.All<ConnectSerial>(connections).Single().Visible));
-            Assert.Equal("Connect", App.Text(connections, "buttonConnect"));
+            Assert.Contains("ConnectionsPanel", App.ShownFirst);
+            Assert.Contains("ConnectSerial", App.ShownFirst);
+            Assert.DoesNotContain("ConnectEth", App.ShownFirst);
         }
     }
 }

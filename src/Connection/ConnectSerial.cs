@@ -289,6 +289,9 @@ namespace PridaVia.Connection
                 if (this.isAutoBauding && this.comboBaud.SelectedIndex < this.comboBaud.Items.Count-1)
                 {
                     ++this.comboBaud.SelectedIndex;
+                    // Let go of the port first: registering it again would close the port that
+                    // ConnectToDevice has just reopened at the new speed.
+                    Manager.UnRegisterDevice();
                     ConnectToDevice();
                 }
                 else

@@ -12,5 +12,17 @@ namespace PridaVia.Properties {
                 return defaultInstance;
             }
         }
+        
+        /// <summary>
+        /// Where a scan sends its PRODUCTINFO request: every unit on the network by default.
+        /// </summary>
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("255.255.255.255")]
+        public string ScanAddress {
+            get {
+                return ((string)(this["ScanAddress"]));
+            }
+        }
     }
 }

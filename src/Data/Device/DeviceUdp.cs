@@ -89,7 +89,7 @@ namespace PridaVia.Data.Device {
             {
                 if (IsConnected()) {
                     byte[] bytes = System.Text.Encoding.Default.GetBytes(str);
-                    string IP = System.Net.IPAddress.Broadcast.ToString();
+                    string IP = Properties.Settings.Default.ScanAddress;
                     udp.Send(bytes, bytes.Length, IP, m_broadcastPort);
                 }
             }

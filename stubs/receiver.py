@@ -1,0 +1,375 @@
+#!/usr/bin/env python3
+"""Stand-in for the GNSS receiver that PridaVia talks to.
+
+The receiver is a device, so this small program plays it on this machine. It holds its own state
+(ports, Bluetooth, USB, radio, Ethernet, logging, scheduled outputs, ...) and answers the
+program's commands from that state, over TCP and UDP on 127.0.0.1 and over a pseudo-terminal whose
+path it prints. Text replies are "[MNEMONIC]text" CR LF; binary replies are "[NAMEB]", a
+little-endian u16 length counting itself, the payload, and a "*hhhh" CR LF trailer.
+
+    python3 stubs/receiver.py [--port 4361] [--baud 38400] [--store receiver-store]
+
+The serial side answers only at COM1's configured speed: reading the pty's settings on the
+master side shows the speed the program set on its side.
+"""
+import argparse
+import os
+import re
+import socket
+import struct
+import sys
+import termios
+import threading
+import time
+import tty
+
+SPEEDS = {getattr(termios, 'B%d' % b): b for b in (1200, 2400, 4800, 9600, 19200, 38400, 57600, 115200)}
+
+
+def crc16(data):
+    """CRC-16-CCITT (polynomial 0x1021, initial value 0xFFFF), as the program computes it."""
+    crc = 0xFFFF
+    for b in data:
+        crc ^= b << 8
+        for _ in range(8):
+            crc = ((crc << 1) ^ 0x1021) if crc & 0x8000 else crc << 1
+            crc &= 0xFFFF
+    return crc
+
+
+def binary_frame(name, payload):
+    body = struct.pack('<H', len(payload) + 2) + payload
+    return b'[' + name.encode() + b']' + body + b'*%04X\r\n' % crc16(body)
+
+
+class Link:
+    """One way in: a TCP connection, the UDP socket or the pty. Port is the id the receiver gives
+    it, kind the link type its ping reply names."""
+
+    def __init__(self, receiver, port, kind, send):
+        self.receiver, self.port, self.kind, self.send_bytes = receiver, port, kind, send
+        self.buffer = bytearray()
+
+    def reply(self, mnemonic, text=''):
+        self.send_bytes(('[%s]%s\r\n' % (mnemonic, text)).encode('latin-1'))
+
+    def feed(self, data):
+        """Splits what arrives into text commands and binary frames."""
+        self.buffer += data
+        while True:
+            start = self.buffer.find(b'[')
+            if start < 0:
+                self.buffer.clear()
+                return
+            del self.buffer[:start]
+            end = self.buffer.find(b']')
+            if end < 0:
+                return
+            mnemonic = self.buffer[1:end].decode('latin-1')
+            if not re.fullmatch(r'[A-Za-z0-9?]+', mnemonic):
+                del self.buffer[:1]
+                continue
+            if mnemonic.endswith('B'):
+                if len(self.buffer) < end + 3:
+                    return
+                length = struct.unpack_from('<H', self.buffer, end + 1)[0]
+                stop = self.buffer.find(b'\n', end + 1 + length)
+                if stop < 0:
+                    return
+                body = bytes(self.buffer[end + 1:end + 1 + length])
+                trailer = self.buffer[end + 1 + length:stop].strip()
+                del self.buffer[:stop + 1]
+                ok = trailer[:1] == b'*' and trailer[1:].upper() == b'%04X' % crc16(body)
+                self.receiver.binary(self, mnemonic.upper(), body, ok)
+            else:
+                stop = min([i for i in (self.buffer.find(b'\r', end), self.buffer.find(b'\n', end)) if i >= 0], default=-1)
+                if stop < 0:
+                    return
+                text = self.buffer[end + 1:stop].decode('latin-1')
+                del self.buffer[:stop + 1]
+                self.receiver.command(self, mnemonic.upper(), text)
+
+
+class Receiver:
+    def __init__(self, baud):
+        self.lock = threading.RLock()
+        self.links = []
+        # COM1 to COM4: baud, data bits, stop bits, parity; COM2 and COM4 also have a mode.
+        self.ports = {'1': [str(baud), '8', '1', 'NONE'], '2': ['115200', '8', '1', 'NONE'],
+                      '3': ['57600', '8', '1', 'NONE'], '4': ['9600', '8', '1', 'NONE']}
+        self.serial_mode = {'2': 'RS232', '4': 'RS422'}
+        self.bluetooth = {'on': True, 'pin': '1234', 'address': '0011223344AA'}
+        self.usb = ['DEVICE', 'COMPORT']
+        self.radio = {'on': True, 'freq': '450.125', 'power': '500', 'id': '12', 'width': '25', 'protocol': '2', 'fec': 'ON'}
+        self.ethernet = ['192.168.1.50', '255.255.255.0', '192.168.1.1', '8.8.8.8', '8.8.4.4']
+
+    # ---------------------------------------------------------------- links
+
+    def add_link(self, link):
+        with self.lock:
+            self.links.append(link)
+
+    def remove_link(self, link):
+        with self.lock:
+            if link in self.links:
+                self.links.remove(link)
+
+    # ---------------------------------------------------------------- commands
+
+    def command(self, link, mnemonic, text):
+        handler = getattr(self, 'cmd_' + mnemonic.replace('?', 'Q'), None)
+        with self.lock:
+            if handler is None:
+                link.reply('??', '%s: unknown command' % mnemonic)
+            else:
+                handler(link, text)
+
+    def binary(self, link, mnemonic, body, crc_ok):
+        handler = getattr(self, 'bin_' + mnemonic, None)
+        with self.lock:
+            if handler is None:
+                link.reply('??', '%s: unknown command' % mnemonic)
+            else:
+                handler(link, body, crc_ok)
+
+    @staticmethod
+    def args(text):
+        return [a.strip() for a in text.split(',')] if text.strip() else []
+
+    def cmd_PIOPING(self, link, text):
+        link.reply('PIOPING', '%s,%s' % (link.port, link.kind))
+
+    def cmd_PING(self, link, text):
+        link.reply('PING', '%s,%s' % (link.port, link.kind))
+
+    def cmd_PRODUCTINFO(self, link, text):
+        link.reply('PRODUCTINFO', ' - GNSS receiver stand-in, serial 00001')
+
+    # Bluetooth ------------------------------------------------------------
+
+    def cmd_BTSET(self, link, text):
+        bt = self.bluetooth
+        args = self.args(text)
+        option = args[0].upper() if args else ''
+        if option == '':
+            link.reply('BTSET', 'ON' if bt['on'] else 'OFF')
+        elif option == 'ON':
+            bt['on'] = True
+            link.reply('OK', 'BTSET')
+        elif not bt['on']:
+            link.reply('??', 'BTSET: Bluetooth is off')
+        elif option == 'ADDR':
+            link.reply('BTSET', 'BT BDADDR ' + bt['address'])
+        elif option == 'PIN':
+            link.reply('BTSET', 'BT AUTH #' + bt['pin'] if bt['pin'] else 'PIN Deleted')
+        elif option == 'OFF':
+            bt['on'] = False
+            link.reply('OK', 'BTSET')
+        elif option in ('RESET', 'DISCONNECT'):
+            link.reply('OK', 'BTSET')
+        elif option in ('DELPIN', 'CLRKEY'):
+            bt['pin'] = ''
+            link.reply('BTSET', 'PIN Deleted')
+        elif option == 'SETPIN' and len(args) == 2 and re.fullmatch(r'"[^"]+"', args[1]):
+            bt['pin'] = args[1].strip('"')
+            link.reply('OK', 'BTSET')
+        else:
+            link.reply('??', 'BTSET: invalid argument ' + text)
+
+    # USB ------------------------------------------------------------------
+
+    def cmd_USBMODE(self, link, text):
+        args = [a.upper() for a in self.args(text)]
+        if not args:
+            link.reply('USBMODE', ','.join(self.usb) if self.usb[0] == 'DEVICE' else 'HOST')
+        elif args == ['HOST']:
+            self.usb = ['HOST', self.usb[1]]
+            link.reply('OK', 'USBMODE')
+        elif len(args) == 2 and args[0] == 'DEVICE' and args[1] in ('COMPORT', 'MASSSTORAGE'):
+            self.usb = args
+            link.reply('OK', 'USBMODE')
+        else:
+            link.reply('??', 'USBMODE: invalid argument ' + text)
+
+    # Radio ----------------------------------------------------------------
+
+    def radio_status(self):
+        r = self.radio
+        if not r['on']:
+            return 'OFF'
+        return ','.join(['-85', r['freq'], r['power'], '0', r['id'], '2.1.4', 'RAD0012345', r['width'], r['protocol'], '', '', r['fec']])
+
+    def cmd_RADIO(self, link, text):
+        r = self.radio
+        args = self.args(text)
+        if not args:
+            fields = ['ON', r['freq'], r['power'], '', r['id'], r['width'], r['protocol'], r['fec']] if r['on'] else ['OFF'] + [''] * 7
+            link.reply('RADIO', ','.join(fields))
+        elif [a.upper() for a in args] == ['OFF']:
+            r['on'] = False
+            link.reply('OK', 'RADIO')
+        elif len(args) == 8 and args[0].upper() == 'ON':
+            try:
+                freq = float(args[1])
+                network_id = int(args[4])
+                protocol = int(args[6])
+            except ValueError:
+                link.reply('??', 'RADIO: invalid argument ' + text)
+                return
+            if not (403 <= freq <= 473 and args[2] in ('100', '200', '500', '1000') and args[5] in ('12.5', '25')
+                    and 0 <= protocol <= 3 and args[7].upper() in ('ON', 'OFF') and 0 <= network_id <= (4090 if protocol == 0 else 255)):
+                link.reply('??', 'RADIO: value out of range ' + text)
+                return
+            r.update(on=True, freq=args[1], power=args[2], id=args[4], width=args[5], protocol=args[6], fec=args[7].upper())
+            link.reply('OK', 'RADIO')
+        else:
+            link.reply('??', 'RADIO: invalid argument ' + text)
+
+    # Serial ports ---------------------------------------------------------
+
+    def cmd_PORT(self, link, text):
+        args = self.args(text)
+        if len(args) <= 1:
+            for port in (args or sorted(self.ports)):
+                if port not in self.ports:
+                    link.reply('??', 'PORT: no port ' + port)
+                    return
+                link.reply('PORT', ','.join([port] + self.ports[port]))
+        elif (len(args) == 5 and args[0] in self.ports and args[1] in ('1200', '2400', '4800', '9600', '19200', '38400', '57600', '115200')
+              and args[2] == '8' and args[3] in ('1', '2') and args[4].upper() in ('NONE', 'ODD', 'EVEN')):
+            # The reply still goes out at the old speed; the port changes after it.
+            link.reply('OK', 'PORT')
+            self.ports[args[0]] = [args[1], args[2], args[3], args[4].upper()]
+        else:
+            link.reply('??', 'PORT: invalid argument ' + text)
+
+    def cmd_SERIALMODE(self, link, text):
+        args = self.args(text)
+        if not args:
+            for port in sorted(self.serial_mode):
+                link.reply('SERIALMODE', '%s,%s' % (self.serial_mode[port], port))
+        elif len(args) == 2 and args[1] in self.serial_mode and args[0].upper() in ('RS232', 'RS422'):
+            self.serial_mode[args[1]] = args[0].upper()
+            link.reply('OK', 'SERIALMODE')
+        else:
+            link.reply('??', 'SERIALMODE: invalid argument ' + text)
+
+    # Ethernet -------------------------------------------------------------
+
+    def cmd_ETHSTAT(self, link, text):
+        link.reply('ETHSTAT', ','.join(self.ethernet))
+
+    def cmd_ETHCONFIG(self, link, text):
+        args = self.args(text)
+        if not args:
+            link.reply('ETHCONFIG', ','.join(self.ethernet))
+            return
+        valid = len(args) == 5 and all(
+            (a == '' and i >= 3) or (re.fullmatch(r'\d{1,3}(\.\d{1,3}){3}', a) and all(int(p) <= 255 for p in a.split('.')))
+            for i, a in enumerate(args))
+        if valid:
+            self.ethernet = args
+            link.reply('OK', 'ETHCONFIG')
+        else:
+            link.reply('??', 'ETHCONFIG: invalid address ' + text)
+
+    # OUTPUT ---------------------------------------------------------------
+
+    def cmd_OUTPUT(self, link, text):
+        args = self.args(text)
+        name = args[0].upper() if args else ''
+        if name == 'RADIOSTAT' and len(args) >= 2 and args[1].upper() == 'ONCE':
+            link.reply('RADIOSTAT', self.radio_status())
+        else:
+            link.reply('??', 'OUTPUT: invalid argument ' + text)
+
+
+# -------------------------------------------------------------------- transports
+
+def serve_tcp(receiver, port):
+    server = socket.socket(socket.AF_INET, socket.SOCK_STREAM)
+    server.setsockopt(socket.SOL_SOCKET, socket.SO_REUSEADDR, 1)
+    server.bind(('127.0.0.1', port))
+    server.listen(5)
+    while True:
+        conn, _ = server.accept()
+        threading.Thread(target=serve_tcp_client, args=(receiver, conn), daemon=True).start()
+
+
+def serve_tcp_client(receiver, conn):
+    link = Link(receiver, '9', 'ETH', lambda data: send_quietly(conn.sendall, data))
+    receiver.add_link(link)
+    try:
+        while True:
+            data = conn.recv(4096)
+            if not data:
+                break
+            link.feed(data)
+    except OSError:
+        pass
+    finally:
+        receiver.remove_link(link)
+        conn.close()
+
+
+def send_quietly(send, data):
+    try:
+        send(data)
+    except OSError:
+        pass
+
+
+def serve_udp(receiver, port):
+    sock = socket.socket(socket.AF_INET, socket.SOCK_DGRAM)
+    sock.bind(('127.0.0.1', port))
+    peer = [None]
+    link = Link(receiver, '10', 'ETH', lambda data: peer[0] and send_quietly(lambda d: sock.sendto(d, peer[0]), data))
+    receiver.add_link(link)
+    while True:
+        data, address = sock.recvfrom(65535)
+        # Replies go back to whoever sent last; a datagram holds whole commands.
+        peer[0] = address
+        link.buffer.clear()
+        link.feed(data)
+
+
+def serve_pty(receiver, master):
+    link = Link(receiver, '1', 'RS232', lambda data: at_line_speed(receiver, master) and os.write(master, data))
+    receiver.add_link(link)
+    while True:
+        try:
+            data = os.read(master, 4096)
+        except OSError:
+            time.sleep(0.1)
+            continue
+        # Bytes sent at another speed are noise to a UART, so they are dropped.
+        if at_line_speed(receiver, master):
+            link.feed(data)
+
+
+def at_line_speed(receiver, master):
+    speed = SPEEDS.get(termios.tcgetattr(master)[5])
+    return str(speed) == receiver.ports['1'][0]
+
+
+def main():
+    parser = argparse.ArgumentParser(description=__doc__.split('\n')[0])
+    parser.add_argument('--port', type=int, default=4361, help='TCP and UDP port on 127.0.0.1')
+    parser.add_argument('--baud', type=int, default=38400, choices=sorted(SPEEDS.values()), help="COM1's speed on the pty")
+    parser.add_argument('--store', default='receiver-store', help='folder that keeps what the receiver is sent')
+    options = parser.parse_args()
+    receiver = Receiver(options.baud)
+    threading.Thread(target=serve_udp, args=(receiver, options.port), daemon=True).start()
+    master, slave = os.openpty()
+    tty.setraw(slave)
+    print('serial: %s' % os.ttyname(slave), flush=True)
+    print('tcp and udp: 127.0.0.1:%d' % options.port, flush=True)
+    threading.Thread(target=serve_pty, args=(receiver, master), daemon=True).start()
+    try:
+        serve_tcp(receiver, options.port)
+    except KeyboardInterrupt:
+        pass
+
+
+if __name__ == '__main__':
+    sys.exit(main())
