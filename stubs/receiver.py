@@ -153,15 +153,15 @@ class Receiver:
         option = args[0].upper() if args else ''
         if option == '':
             link.reply('BTSET', 'ON' if bt['on'] else 'OFF')
+        elif option == 'ADDR':
+            link.reply('BTSET', 'BT BDADDR ' + bt['address'])
+        elif option == 'PIN':
+            link.reply('BTSET', 'BT AUTH #' + bt['pin'] if bt['pin'] else 'PIN Deleted')
         elif option == 'ON':
             bt['on'] = True
             link.reply('OK', 'BTSET')
         elif not bt['on']:
             link.reply('??', 'BTSET: Bluetooth is off')
-        elif option == 'ADDR':
-            link.reply('BTSET', 'BT BDADDR ' + bt['address'])
-        elif option == 'PIN':
-            link.reply('BTSET', 'BT AUTH #' + bt['pin'] if bt['pin'] else 'PIN Deleted')
         elif option == 'OFF':
             bt['on'] = False
             link.reply('OK', 'BTSET')

@@ -116,6 +116,8 @@ namespace PridaVia.Tests
         /// </summary>
         public static void Click(Control parent, string name)
         {
+            // A button just put on view takes clicks once it can be selected.
+            Assert.True(WaitFor(() => parent.Controls.Find(name, true).First().CanSelect, 3000), name + " cannot be clicked");
             IAsyncResult done = Form.BeginInvoke(new Action(() => ((Button)parent.Controls.Find(name, true).First()).PerformClick()));
             WaitFor(() => done.IsCompleted || MessageBoxes().Any(), 60000);
         }

@@ -159,6 +159,7 @@ namespace PridaVia.Tests
         /// </summary>
         public static void Disconnect()
         {
+            App.Show<ConnectionsPanel>();
             foreach (UserControl control in new UserControl[] { Ethernet, Serial })
             {
                 App.Run(() =>

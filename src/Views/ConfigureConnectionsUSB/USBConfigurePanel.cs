@@ -237,7 +237,6 @@ namespace PridaVia.Views.ConfigureConnectionsUSB
             }
             else
             {
-                InitData();
                 if (radioButtonComport.Checked)
                 {
                     Manager.SendCommand("[USBMODE]DEVICE, COMPORT");
@@ -246,6 +245,7 @@ namespace PridaVia.Views.ConfigureConnectionsUSB
                 {
                     Manager.SendCommand("[USBMODE]DEVICE, MASSSTORAGE");
                 }
+                InitData();
 
                 System.Threading.Thread.Sleep(1000);
                 usbControl.RefreshUSBData();
