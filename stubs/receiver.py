@@ -42,6 +42,126 @@ def binary_frame(name, payload):
     return b'[' + name.encode() + b']' + body + b'*%04X\r\n' % crc16(body)
 
 
+# -------------------------------------------------------------------- binary messages
+#
+# Each payload is laid out as the program reads it: the scripts in src/Resources/Scripts and
+# PridaViaDLL (src/Native). Formats are little-endian struct formats; "*n" in the library's
+# formats is a run of bytes counted by field n.
+
+GPS_EPOCH = 315964800       # 1980-01-06 in Unix time
+LEAP_SECONDS = 18
+
+NAVCONFIG1B_FORMAT = '<HdBBfBBBfBfBBBBBBBBBBBBHHHHBHHBfffHHBBfBBBBBBBBBBfBBBfBIIBBBBBIBIBB'
+EPHEM1B_FORMATS = {
+    0: '<HdBBBHBBBBBHH' + 'd' * 12 + 'II' + 'd' * 7,     # GPS
+    1: '<HdBBBHBBBHH' + 'd' * 13 + 'II' + 'd' * 7,       # Galileo
+    2: '<BHdBBBBIB' + 'd' * 11,                         # SBAS
+    3: '<HdBBBBBIIdd' + 'd' * 9 + 'BBBBBBdHBbb',        # GLONASS
+    4: '<HdBBBHBBBHH' + 'd' * 13 + 'II' + 'd' * 7,       # BeiDou
+}
+
+
+def gps_time():
+    seconds = time.time() - GPS_EPOCH + LEAP_SECONDS
+    return int(seconds // 604800), int(seconds % 604800 * 1000)
+
+
+def sample(fmt, base):
+    """Values for every field of fmt, from base up, so that each field shows what it holds."""
+    values = []
+    for i, code in enumerate(fmt.lstrip('<')):
+        if code in 'fd':
+            values.append(base + i + 0.25)
+        elif code == 'b':
+            values.append((base + i) % 100 - 50)
+        else:
+            values.append((base + i) % 200)
+    return values
+
+
+class Messages:
+    """Encodes the binary messages from the receiver's state and its clock."""
+
+    def __init__(self, receiver):
+        self.rx = receiver
+
+    def payloads(self, name):
+        week, tow = gps_time()
+        encode = getattr(self, name.lower(), None)
+        return None if encode is None else encode(week, tow)
+
+    def start1b(self, week, tow):
+        return [struct.pack('<HIH', week, tow, 1)]
+
+    def pvt1b(self, week, tow):
+        return [struct.pack('<HIBBBdddffffff', week, tow, 1, 4, len(self.rx.satellites), 33.4078125, -111.9301758, 387.625,
+                            0.25, -0.5, 0.125, 1.5, 0.875, 1.25)]
+
+    def chnlstatus1b(self, week, tow):
+        body = struct.pack('<HIB', week, tow, len(self.rx.satellites))
+        for channel, (svid, system, azimuth, elevation, cno) in enumerate(self.rx.satellites):
+            body += struct.pack('<BBBHbBB', channel + 1, svid, system, azimuth, elevation, 0x0F, cno)
+        return [body]
+
+    def meas1b(self, week, tow):
+        body = struct.pack('<HIB', week, tow, len(self.rx.satellites))
+        for svid, system, azimuth, elevation, cno in self.rx.satellites:
+            body += struct.pack('<BBBddfBI', svid, system, 0, 20000000.5 + svid * 1000 + tow % 1000, 105000000.25 + svid, -1250.5 + svid,
+                                cno, 60000 + tow % 100000)
+        return [body]
+
+    def sfsatlist1b(self, week, tow):
+        body = struct.pack('<HIB', week, tow, 2)
+        body += struct.pack('<BfHbBB', 1, -98.0, 215, 42, 45, 1) + struct.pack('<BfHbBB', 3, 25.0, 120, 12, 38, 0)
+        return [body]
+
+    def sfstatus1b(self, week, tow):
+        return [struct.pack('<HIBBBBfII', week, tow, 1, 1, 45, 1 if self.rx.license['primary'] >= 0 else 0, 2.5, tow // 1000, 3)]
+
+    def echodgpsb(self, week, tow):
+        data = bytes([0xD3, 0x00, 0x13]) + bytes(range(19))
+        return [struct.pack('<HIBBHfH', week, tow, 2, 1, 1234, 1.5, len(data)) + data]
+
+    def starfirealm1b(self, week, tow):
+        return [struct.pack('<HIB', week, tow, 2) + struct.pack('<Bfd', 1, -98.0, 1545.5) + struct.pack('<Bfd', 3, 25.0, 1539.75)]
+
+    def alm1b(self, week, tow):
+        return [struct.pack('<HIBBBIHddddddddd', week, tow, system, svid, 0, 405504, week, 0.0125 + svid / 1000.0, 0.0065, -7.9e-9,
+                            5153.625, 1.25 + svid / 10.0, 0.75, 2.5, 1.5e-5, 0.0)
+                for svid, system, azimuth, elevation, cno in self.rx.satellites]
+
+    def ephem1b(self, week, tow):
+        return [struct.pack('<B', system) + struct.pack(EPHEM1B_FORMATS[system], *sample(EPHEM1B_FORMATS[system], svid))
+                for svid, system, azimuth, elevation, cno in self.rx.satellites if system in EPHEM1B_FORMATS]
+
+    def rtkstatus1b(self, week, tow):
+        values = sample('<HdBBBBHBBBBBfBBBdddfBBBBBB', 3)
+        values[0:2] = [week, tow / 1000.0]
+        return [struct.pack('<HdBBBBHBBBBBfBBBdddfBBBBBB', *values)]
+
+    def mbrtk1b(self, week, tow):
+        values = sample('<HIfBdHBBBBBffdddffffffHH', 5)
+        values[0:2] = [week, tow // 1000]
+        return [struct.pack('<HIfBdHBBBBBffdddffffffHH', *values)]
+
+    def navconfig1b(self, week, tow):
+        values = sample(NAVCONFIG1B_FORMAT, 1)
+        values[0:2] = [week, tow / 1000.0]
+        values[-2:] = [3, 2]
+        return [struct.pack(NAVCONFIG1B_FORMAT, *values) + bytes([4, 5, 6]) + bytes([1, 2])]
+
+    def sflicenseb(self, week, tow):
+        lic = self.rx.license
+        body = struct.pack('<HIhh', week, tow, lic['primary'], lic['backup'])
+        for slot in lic['slots']:
+            body += struct.pack('<BBBBHBBBBBHBBHBBBhh', *slot)
+        return [body]
+
+    def pointradiusdatab(self, week, tow):
+        lat, lon, radius = self.rx.point_radius
+        return [struct.pack('<HIddf', week, tow, lat, lon, radius)]
+
+
 class Link:
     """One way in: a TCP connection, the UDP socket or the pty. Port is the id the receiver gives
     it, kind the link type its ping reply names."""
@@ -102,6 +222,20 @@ class Receiver:
         self.usb = ['DEVICE', 'COMPORT']
         self.radio = {'on': True, 'freq': '450.125', 'power': '500', 'id': '12', 'width': '25', 'protocol': '2', 'fec': 'ON'}
         self.ethernet = ['192.168.1.50', '255.255.255.0', '192.168.1.1', '8.8.8.8', '8.8.4.4']
+        # svid, system (0 GPS, 1 Galileo, 2 SBAS, 3 GLONASS, 4 BeiDou), azimuth, elevation, C/N0
+        self.satellites = [(5, 0, 100, 45, 44), (7, 0, 200, 10, 38), (12, 1, 310, 62, 47), (131, 2, 215, 38, 41), (3, 3, 45, 27, 40), (21, 4, 160, 55, 46)]
+        # Scheduled outputs per port: name -> [mode, interval, next time due, last payloads sent]
+        self.outputs = {port: {} for port in ('1', '2', '3', '4', '9', '10', 'USERLOG')}
+        self.drives = {'A:': (1000000000, 250000000), 'B:': None, 'C:': (8000000000, 7500000000)}
+        self.logfile = {'state': 'STOP', 'times': ['0', '0', '0', '0'], 'drive': 'A:', 'name': 'PRIDA001', 'autostart': 'OFF'}
+        # Licence slots: active, elapsed, precise, network authorised, issued (y, m, d, h, min, s),
+        # start (y, m, d), end (y, m, d), region, days licensed, days left.
+        self.license = {'primary': 0, 'backup': 1, 'slots': [
+            (1, 0, 1, 1, 2026, 11, 2, 9, 30, 15, 2026, 11, 3, 2027, 11, 3, 0, 365, 324),
+            (0, 1, 0, 0, 2026, 6, 1, 14, 5, 0, 2026, 6, 1, 2026, 12, 1, 1, 183, 0)]}
+        self.point_radius = (33.4078125, -111.9301758, 250.0)
+        self.messages = Messages(self)
+        threading.Thread(target=self.run_outputs, daemon=True).start()
 
     # ---------------------------------------------------------------- links
 
@@ -276,12 +410,121 @@ class Receiver:
     # OUTPUT ---------------------------------------------------------------
 
     def cmd_OUTPUT(self, link, text):
-        args = self.args(text)
-        name = args[0].upper() if args else ''
-        if name == 'RADIOSTAT' and len(args) >= 2 and args[1].upper() == 'ONCE':
+        args = (self.args(text) + ['', '', '', ''])[:4]
+        name, mode, interval, port = args[0].upper(), args[1].upper(), args[2], args[3].upper()
+        if name == 'NONE' and port == '-1':
+            for schedule in self.outputs.values():
+                schedule.clear()
+            link.reply('OUTPUT', 'NONE,,,-1')
+        elif name == '' and port in self.outputs:
+            for item, (item_mode, item_interval, _, _) in sorted(self.outputs[port].items()):
+                link.reply('OUTPUT', '%s,%s,%s,%s' % (item, item_mode, item_interval, port))
+            if not self.outputs[port]:
+                link.reply('OUTPUT', 'NONE,,,' + port)
+        elif mode == 'ONCE' and name == 'RADIOSTAT':
             link.reply('RADIOSTAT', self.radio_status())
+        elif self.messages.payloads(name) is None:
+            link.reply('??', 'OUTPUT: unknown message ' + name)
+        elif mode == 'ONCE':
+            for payload in self.messages.payloads(name):
+                link.send_bytes(binary_frame(name, payload))
+        elif port not in self.outputs:
+            link.reply('??', 'OUTPUT: unknown port ' + port)
+        elif mode == 'OFF':
+            self.outputs[port].pop(name, None)
+            link.reply('OK', 'OUTPUT')
+        elif mode == 'ONCHANGE':
+            self.outputs[port][name] = ['ONCHANGE', '', 0, None]
+            link.reply('OK', 'OUTPUT')
+        elif mode == 'ONTIME' and re.fullmatch(r'\d+(\.\d+)?', interval) and float(interval) > 0:
+            self.outputs[port][name] = ['ONTIME', interval, time.time() + float(interval), None]
+            link.reply('OK', 'OUTPUT')
         else:
             link.reply('??', 'OUTPUT: invalid argument ' + text)
+
+    def run_outputs(self):
+        """Sends the scheduled messages of each port on its links: ONTIME at its interval, ONCHANGE
+        whenever the message differs from the one sent last (checked every second)."""
+        while True:
+            time.sleep(0.05)
+            now = time.time()
+            with self.lock:
+                for port, schedule in self.outputs.items():
+                    for name, entry in schedule.items():
+                        if now < entry[2]:
+                            continue
+                        payloads = self.messages.payloads(name)
+                        entry[2] = now + (float(entry[1]) if entry[0] == 'ONTIME' else 1)
+                        if entry[0] == 'ONCHANGE' and [p[6:] for p in payloads] == entry[3]:
+                            continue
+                        entry[3] = [p[6:] for p in payloads]
+                        for link in self.links:
+                            if link.port == port:
+                                for payload in payloads:
+                                    link.send_bytes(binary_frame(name, payload))
+
+    def cmd_VERSION(self, link, text):
+        link.reply('VERSION', 'GNSS 1.4.2,NAV')
+
+    def cmd_PIOVERSION(self, link, text):
+        link.reply('PIOVERSION', 'PIO 2.0.1,NAV')
+
+    def cmd_PROFILE(self, link, text):
+        link.reply('PROFILE', 'OUTPUT,DEFAULT')
+
+    # Receiver logging -----------------------------------------------------
+
+    def cmd_FSSPACE(self, link, text):
+        drive = text.strip().strip('"').upper()
+        if self.drives.get(drive) is None:
+            link.reply('FSSPACE', drive + ' Invalid Drive')
+        else:
+            link.reply('FSSPACE', '%s %d %d' % ((drive,) + self.drives[drive]))
+
+    def cmd_LOGFILE(self, link, text):
+        args = self.args(text)
+        log = self.logfile
+        if not args:
+            path = '%s/%s.DAT' % (log['drive'], log['name']) if log['state'] == 'START' else ''
+            link.reply('LOGFILE', ','.join([log['state']] + log['times'] + [path]))
+        elif args[0].upper() == 'STOP':
+            log['state'] = 'STOP'
+            link.reply('OK', 'LOGFILE')
+        elif args[0].upper() == 'START' and len(args) == 5 and all(a.isdigit() for a in args[1:]):
+            log['state'], log['times'] = 'START', args[1:]
+            link.reply('OK', 'LOGFILE')
+        else:
+            link.reply('??', 'LOGFILE: invalid argument ' + text)
+
+    def cmd_LOGFILEDRIVE(self, link, text):
+        drive = text.strip().upper()
+        if not drive:
+            link.reply('LOGFILEDRIVE', self.logfile['drive'])
+        elif self.drives.get(drive) is not None:
+            self.logfile['drive'] = drive
+            link.reply('OK', 'LOGFILEDRIVE')
+        else:
+            link.reply('??', 'LOGFILEDRIVE: invalid drive ' + drive)
+
+    def cmd_LOGFILENAME(self, link, text):
+        name = text.strip().strip('"')
+        if not name:
+            link.reply('LOGFILENAME', self.logfile['name'])
+        elif re.fullmatch(r'[A-Za-z0-9_-]{1,32}', name):
+            self.logfile['name'] = name
+            link.reply('OK', 'LOGFILENAME')
+        else:
+            link.reply('??', 'LOGFILENAME: invalid name ' + name)
+
+    def cmd_LOGFILEAUTOSTART(self, link, text):
+        value = text.strip().upper()
+        if not value:
+            link.reply('LOGFILEAUTOSTART', self.logfile['autostart'])
+        elif value in ('ON', 'OFF'):
+            self.logfile['autostart'] = value
+            link.reply('OK', 'LOGFILEAUTOSTART')
+        else:
+            link.reply('??', 'LOGFILEAUTOSTART: invalid argument ' + value)
 
 
 # -------------------------------------------------------------------- transports

@@ -152,6 +152,15 @@ namespace PridaVia.Tests
         }
 
         /// <summary>
+        /// Lets the replies to queries a panel sent by itself land before the next step.
+        /// </summary>
+        public static void Settle()
+        {
+            Thread.Sleep(500);
+            Run(() => { });
+        }
+
+        /// <summary>
         /// Polls the condition on the UI thread until it holds or the time runs out.
         /// </summary>
         public static bool WaitFor(Func<bool> condition, int milliseconds = 10000)

@@ -5,6 +5,7 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using Jint;
 
 namespace PridaVia.Data
 {
@@ -15,6 +16,7 @@ namespace PridaVia.Data
     public class BinaryParser
     {
         private WebBrowser web;
+        private Engine engine;
         private string html;
 
         /// <summary>
@@ -25,7 +27,7 @@ namespace PridaVia.Data
         public BinaryParser()
         {
             // html contains generated html script elements for our embedded mpon and javascript files
-            html = "<!DOCTYPE HTML PUBLIC \"-//W3C//DTD HTML 4.0 Transitional//EN\"><html><head><title></title></head><body><script type=\"text/javascript\">\n";
+            html = "";
             var properties = typeof(Properties.Resources).GetProperties(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public);
 
             // for each of our properties that is a string (javascript file), append it to our html file
@@ -57,15 +59,16 @@ namespace PridaVia.Data
             // and stops at the first whose update(msg) returns true, so table order decides which
             // object claims a message. It returns "" unless that object matched, dumpId was given
             // and it defines generateDumpString.
-            html += callCreationString + "function update(msg, dumpId) {\n  var ret = \"\";\n" + callUpdateString + "  return ret;\n}\n" + "</script></body></html>";
+            html += callCreationString + "function update(msg, dumpId) {\n  var ret = \"\";\n" + callUpdateString + "  return ret;\n}\n";
             web = new System.Windows.Forms.WebBrowser();
             web.AllowWebBrowserDrop = false;
             web.IsWebBrowserContextMenuEnabled = false;
             web.WebBrowserShortcutsEnabled = false;
-            web.DocumentText = html;
-            // DocumentText loads asynchronously, so script calls made before loading finishes have
-            // no document functions to invoke.
             web.ScriptErrorsSuppressed = true;
+            // The browser's script engine is not there under Mono, so Jint runs the script; the
+            // browser only keeps the calls on the thread that created it.
+            var handle = web.Handle;
+            Reset();
         }
 
 
@@ -88,7 +91,7 @@ namespace PridaVia.Data
                         object[] invokePayload = { arg, subid };
                         // The script function receives (arg, subid); the browser passes subid as
                         // null when it is not given.
-                        Object val = web.Document.InvokeScript(cmd, invokePayload);
+                        Object val = engine.Invoke(cmd, invokePayload).ToObject();
                         if (val != null) { ret = val.ToString(); }
                     }
                 }
@@ -123,8 +126,13 @@ namespace PridaVia.Data
         }
 
         /// <summary>
-        /// Resets the stored JS objects by reloading the document.
+        /// Resets the stored JS objects by running the script again in a new engine.
         /// </summary>
-        public void Reset() { web.DocumentText = html; }
+        public void Reset()
+        {
+            engine = new Engine();
+            // As the browser did, a script error is not reported; the script stops there.
+            try { engine.Execute(html); } catch (Exception) { }
+        }
     }
 }

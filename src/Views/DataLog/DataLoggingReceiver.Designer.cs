@@ -253,6 +253,7 @@ namespace PridaVia.Views.DataLog
             this.button1.Size = new System.Drawing.Size(24, 13);
             this.button1.TabIndex = 20;
             this.button1.UseVisualStyleBackColor = false;
+            this.button1.Click += new System.EventHandler(this.buttonRefreshDriveSpace_Click);
             // 
             // labelDriveInfoC
             // 

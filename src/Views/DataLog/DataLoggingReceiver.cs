@@ -236,6 +236,8 @@ namespace PridaVia.Views.DataLog
 
         private void buttonRefreshDriveSpace_Click(object sender, EventArgs e)
         {
+            // The drive chain starts again from the first drive, as the timer's refresh does.
+            currentQueryDriveIndex = 0;
             QueryCurrentDriveSpaceInfo();
         }
 
