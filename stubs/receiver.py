@@ -472,6 +472,18 @@ class Receiver:
     def cmd_PROFILE(self, link, text):
         link.reply('PROFILE', 'OUTPUT,DEFAULT')
 
+    # Correction-service licence --------------------------------------------
+
+    def cmd_INPUTSFLICENSE(self, link, text):
+        # Keys are checked by the licence server, for which this stands in: it refuses them all.
+        link.reply('??', 'INPUTSFLICENSE %s: license key refused' % text.strip())
+
+    def cmd_CANCELSFLICENSE(self, link, text):
+        lic = self.license
+        lic['primary'] = lic['backup'] = -1
+        lic['slots'] = [(0,) * 4 + (2000, 1, 1, 0, 0, 0, 2000, 1, 1, 2000, 1, 1, 0, 0, 0)] * 2
+        link.reply('OK', 'CANCELSFLICENSE')
+
     # Receiver logging -----------------------------------------------------
 
     def cmd_FSSPACE(self, link, text):
