@@ -119,8 +119,11 @@ namespace PridaVia.Tests
             // A button just put on view takes clicks once it can be selected.
             Assert.True(WaitFor(() => parent.Controls.Find(name, true).First().CanSelect, 3000), name + " cannot be clicked");
             IAsyncResult done = Form.BeginInvoke(new Action(() => ((Button)parent.Controls.Find(name, true).First()).PerformClick()));
+            lastClick = done;
             WaitFor(() => done.IsCompleted || MessageBoxes().Any(), 60000);
         }
+
+        private static IAsyncResult lastClick;
 
         private static System.Collections.Generic.List<Form> MessageBoxes()
         {
@@ -143,6 +146,8 @@ namespace PridaVia.Tests
                 }
                 return box != null;
             }, milliseconds);
+            // The click that showed the box goes on once it has closed.
+            WaitFor(() => lastClick == null || lastClick.IsCompleted || MessageBoxes().Any(), 60000);
             return text;
         }
 

@@ -36,7 +36,11 @@ namespace PridaVia.Tests
             ProcessStartInfo start = new ProcessStartInfo("python3", string.Format("\"{0}\" --port {1} --baud {2} --store \"{3}\"", Repository("stubs/receiver.py"), Port, baud, Store));
             start.UseShellExecute = false;
             start.RedirectStandardOutput = true;
+            // Its errors come to the test's own output, and its pipes close with the test run.
+            start.RedirectStandardError = true;
             process = Process.Start(start);
+            process.ErrorDataReceived += (sender, e) => { if (e.Data != null) Console.Error.WriteLine("receiver: " + e.Data); };
+            process.BeginErrorReadLine();
             for (int i = 0; i < 2; i++)
             {
                 string line = process.StandardOutput.ReadLine();
