@@ -235,6 +235,12 @@ class Receiver:
             (0, 1, 0, 0, 2026, 6, 1, 14, 5, 0, 2026, 6, 1, 2026, 12, 1, 1, 183, 0)]}
         self.point_radius = (33.4078125, -111.9301758, 250.0)
         self.messages = Messages(self)
+        self.store = '.'
+        # Each processor runs its program ('NAV') or its bootloader ('BOOT'); a load in progress
+        # keeps its address range and the bytes received, by address.
+        self.mode = {'GNSS': 'NAV', 'PIO': 'NAV'}
+        self.load = {}
+        self.restarting_until = 0
         threading.Thread(target=self.run_outputs, daemon=True).start()
 
     # ---------------------------------------------------------------- links
@@ -253,6 +259,8 @@ class Receiver:
     def command(self, link, mnemonic, text):
         handler = getattr(self, 'cmd_' + mnemonic.replace('?', 'Q'), None)
         with self.lock:
+            if time.time() < self.restarting_until:
+                return
             if handler is None:
                 link.reply('??', '%s: unknown command' % mnemonic)
             else:
@@ -261,6 +269,8 @@ class Receiver:
     def binary(self, link, mnemonic, body, crc_ok):
         handler = getattr(self, 'bin_' + mnemonic, None)
         with self.lock:
+            if time.time() < self.restarting_until:
+                return
             if handler is None:
                 link.reply('??', '%s: unknown command' % mnemonic)
             else:
@@ -464,10 +474,91 @@ class Receiver:
                                     link.send_bytes(binary_frame(name, payload))
 
     def cmd_VERSION(self, link, text):
-        link.reply('VERSION', 'GNSS 1.4.2,NAV')
+        link.reply('VERSION', 'GNSS 1.4.2,' + ('BOOT2' if self.mode['GNSS'] == 'BOOT' else 'NAV'))
 
     def cmd_PIOVERSION(self, link, text):
-        link.reply('PIOVERSION', 'PIO 2.0.1,NAV')
+        link.reply('PIOVERSION', 'PIO 2.0.1,' + ('BOOT2' if self.mode['PIO'] == 'BOOT' else 'NAV'))
+
+    # Firmware loading -----------------------------------------------------
+    #
+    # [BOOTLOADA]PING,BOOT2 asks the GNSS program to start its bootloader, [BOOTLOADPIOA]PING,NAV
+    # the PIO's. The bootloader then takes binary frames: u16 size (counting itself), u8 function,
+    # u8 pass, i16 count, u32 address, count data bytes. Its replies carry u8 function, u8 status
+    # (0 failed, the address then the error code), u16 sub-command, u32 address and, for data,
+    # the frame number.
+
+    def cmd_BOOTLOADA(self, link, text):
+        self.start_bootloader(link, 'GNSS', 'BOOTLOADA', text)
+
+    def cmd_BOOTLOADPIOA(self, link, text):
+        self.start_bootloader(link, 'PIO', 'BOOTLOADPIOA', text)
+
+    def start_bootloader(self, link, target, mnemonic, text):
+        if self.mode[target] == 'NAV' and [a.upper() for a in self.args(text)][:1] == ['PING']:
+            link.reply(mnemonic, 'PING,NAV_PROG')
+            self.mode[target] = 'BOOT'
+
+    def bin_BOOTLOADB(self, link, body, crc_ok):
+        self.bootloader(link, 'GNSS', 'BOOTLOADB', body, crc_ok)
+
+    def bin_BOOTLOADPIOB(self, link, body, crc_ok):
+        self.bootloader(link, 'PIO', 'BOOTLOADPIOB', body, crc_ok)
+
+    def bootloader(self, link, target, name, body, crc_ok):
+        if self.mode[target] != 'BOOT' or len(body) < 10:
+            return
+        func, frame, count, address = struct.unpack_from('<BBhI', body, 2)
+        data = body[10:10 + count]
+
+        def reply(function, status=1, at=None, extra=b''):
+            link.send_bytes(binary_frame(name, struct.pack('<BBHI', function, status, 1 if extra else 0, address if at is None else at) + extra))
+
+        if not crc_ok:
+            reply(func + 1, 0, 5)
+        elif func == 1:
+            reply(2)
+        elif func == 5 and count == 4:
+            self.load[target] = {'min': address, 'max': struct.unpack('<I', data)[0], 'bytes': {}}
+            reply(6)
+        elif func == 7 and target in self.load:
+            load = self.load[target]
+            if address < load['min'] or address + count - 1 > load['max']:
+                reply(8, 0, 2)
+                return
+            for i, b in enumerate(data):
+                load['bytes'][address + i] = b
+            reply(8, extra=bytes([frame]))
+        elif func == 9 and target in self.load:
+            reply(10) if self.load[target]['bytes'] else reply(10, 0, 3)
+        elif func == 11 and target in self.load:
+            threading.Thread(target=self.program, args=(target, reply), daemon=True).start()
+
+    def program(self, target, reply):
+        """Erases and writes the flash, telling the program it is working meanwhile. The flash is
+        the file flash-<target>-<first address>.bin in the store folder."""
+        steps = [19, 14, 19, 16]
+        for function in steps:
+            time.sleep(0.2)
+            with self.lock:
+                if function == 16:
+                    load = self.load.pop(target)
+                    image = bytes(load['bytes'].get(a, 0xFF) for a in range(load['min'], max(load['bytes']) + 1))
+                    with open(os.path.join(self.store, 'flash-%s-%08X.bin' % (target, load['min'])), 'wb') as flash:
+                        flash.write(image)
+                reply(function, at=0)
+
+    def cmd_RESET(self, link, text):
+        self.restart(link, 'RESET', 'GNSS')
+
+    def cmd_PIORESET(self, link, text):
+        self.restart(link, 'PIORESET', 'PIO')
+
+    def restart(self, link, mnemonic, target):
+        """Restarts into the program: silent for two seconds, then the processor runs NAV."""
+        link.reply('OK', mnemonic)
+        self.mode[target] = 'NAV'
+        self.load.pop(target, None)
+        self.restarting_until = time.time() + 2
 
     def cmd_PROFILE(self, link, text):
         link.reply('PROFILE', 'OUTPUT,DEFAULT')
@@ -614,6 +705,8 @@ def main():
     parser.add_argument('--store', default='receiver-store', help='folder that keeps what the receiver is sent')
     options = parser.parse_args()
     receiver = Receiver(options.baud)
+    os.makedirs(options.store, exist_ok=True)
+    receiver.store = options.store
     threading.Thread(target=serve_udp, args=(receiver, options.port), daemon=True).start()
     master, slave = os.openpty()
     tty.setraw(slave)

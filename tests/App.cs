@@ -112,7 +112,7 @@ namespace PridaVia.Tests
         }
 
         /// <summary>
-        /// Presses the button and waits until its handler returns or shows a message box.
+        /// Presses the button and waits until its handler returns or opens a window of its own.
         /// </summary>
         public static void Click(Control parent, string name)
         {
@@ -120,7 +120,7 @@ namespace PridaVia.Tests
             Assert.True(WaitFor(() => parent.Controls.Find(name, true).First().CanSelect, 3000), name + " cannot be clicked");
             IAsyncResult done = Form.BeginInvoke(new Action(() => ((Button)parent.Controls.Find(name, true).First()).PerformClick()));
             lastClick = done;
-            WaitFor(() => done.IsCompleted || MessageBoxes().Any(), 60000);
+            WaitFor(() => done.IsCompleted || Application.OpenForms.Count > 1, 60000);
         }
 
         private static IAsyncResult lastClick;
