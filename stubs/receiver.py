@@ -241,6 +241,8 @@ class Receiver:
         self.mode = {'GNSS': 'NAV', 'PIO': 'NAV'}
         self.load = {}
         self.restarting_until = 0
+        # Web pages: those whose CRC checked, by path on the unit, and the one being received.
+        self.web = {'files': {}, 'file': None}
         threading.Thread(target=self.run_outputs, daemon=True).start()
 
     # ---------------------------------------------------------------- links
@@ -546,6 +548,60 @@ class Receiver:
                     with open(os.path.join(self.store, 'flash-%s-%08X.bin' % (target, load['min'])), 'wb') as flash:
                         flash.write(image)
                 reply(function, at=0)
+
+    # Web pages ------------------------------------------------------------
+    #
+    # [WEBLOADB] frames: u16 size (counting itself, up to the 0 after the payload), u8 function,
+    # u8 pass, count (u16 before the unit names its protocol version, u32 in version 1), u32 0,
+    # then the payload and a 0 when count is not 0. Replies carry u8 code, u8 result (0 failed),
+    # count (u32), u32 0 and, on failure, a message.
+
+    WEB_VERSION = 1
+
+    def bin_WEBLOADB(self, link, body, crc_ok):
+        func = body[2]
+        wide = self.WEB_VERSION > 0 and func != 1
+        count = struct.unpack_from('<I' if wide else '<H', body, 4)[0]
+        payload = body[(4 + (4 if wide else 2) + 4):-1] if count else b''
+        web = self.web
+
+        def reply(code, ok=True, message='', value=0):
+            text = message.encode() if not ok else b''
+            link.send_bytes(binary_frame('WEBLOADB', struct.pack('<BBII', code, 1 if ok else 0, value, 0) + text))
+
+        if not crc_ok:
+            reply(func + 1, False, 'Bad frame CRC')
+        elif func == 1:
+            # A ping, which also cancels a load in progress.
+            web['files'], web['file'] = {}, None
+            reply(0x0B if self.WEB_VERSION > 0 else 0x02)
+        elif func == 3:
+            web['file'] = {'path': payload.decode('latin-1'), 'size': count, 'bytes': bytearray()}
+            reply(0x04)
+        elif func == 5 and web['file'] is not None:
+            web['file']['bytes'] += payload
+            reply(0x06, value=len(web['file']['bytes']))
+        elif func == 7 and web['file'] is not None and count == 2:
+            current = web['file']
+            expected = struct.unpack('<H', payload)[0]
+            if len(current['bytes']) == current['size'] and crc16(current['bytes']) == expected:
+                web['files'][current['path']] = bytes(current['bytes'])
+                reply(0x08)
+            else:
+                reply(0x08, False, 'CRC check failed for ' + current['path'])
+            web['file'] = None
+        elif func == 9:
+            # Writes the pages to the drive (the store folder's "web" folder), then restarts.
+            for path, data in web['files'].items():
+                target = os.path.join(self.store, 'web', *[p for p in path.replace('\\', '/').split('/') if p not in ('', '.', '..')])
+                os.makedirs(os.path.dirname(target), exist_ok=True)
+                with open(target, 'wb') as written:
+                    written.write(data)
+            web['files'] = {}
+            reply(0x0A)
+            self.restarting_until = time.time() + 2
+        else:
+            reply(func + 1, False, 'Unexpected function %d' % func)
 
     def cmd_RESET(self, link, text):
         self.restart(link, 'RESET', 'GNSS')
