@@ -12,12 +12,26 @@ using Xunit;
 namespace PridaVia.Tests
 {
     /// <summary>
+    /// Every test class shares the one main window, which closes after the last of them, as a
+    /// user closes the program.
+    /// </summary>
+    [CollectionDefinition("App")]
+    public class AppCollection : ICollectionFixture<AppCollection>, IDisposable
+    {
+        public void Dispose()
+        {
+            App.Close();
+        }
+    }
+
+    /// <summary>
     /// The program's main window, opened once on its own UI thread as Program.Main opens it; the
     /// tests drive its panels through that thread.
     /// </summary>
     public static class App
     {
         private static MainDisplayForm form;
+        private static Thread ui;
 
         /// <summary>
         /// The types of the controls on view when the window first showed.
@@ -36,7 +50,7 @@ namespace PridaVia.Tests
                         // started, here the test runner's; this is what PridaVia.exe.config sets.
                         PridaVia.Properties.Settings.Default["ScanAddress"] = "127.0.0.1";
                         ManualResetEvent shown = new ManualResetEvent(false);
-                        Thread ui = new Thread(() =>
+                        ui = new Thread(() =>
                         {
                             Application.EnableVisualStyles();
                             form = new MainDisplayForm();
@@ -54,6 +68,19 @@ namespace PridaVia.Tests
                     }
                     return form;
                 }
+            }
+        }
+
+        public static void Close()
+        {
+            if (form != null)
+            {
+                // Dialogs that were closed but never disposed are finalized while the window they
+                // belonged to is still there.
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+                Form.Invoke(new Action(() => form.Close()));
+                ui.Join(10000);
             }
         }
 

@@ -9,6 +9,7 @@ using Xunit;
 
 namespace PridaVia.Tests
 {
+    [Collection("App")]
     public class ConfigureTabsTests
     {
         /// <summary>

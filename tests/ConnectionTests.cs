@@ -5,6 +5,7 @@ using Xunit;
 
 namespace PridaVia.Tests
 {
+    [Collection("App")]
     public class ConnectionTests
     {
         [Fact]

@@ -43,6 +43,7 @@ namespace PridaVia.Tests
         }
     }
 
+    [Collection("App")]
     public class DataParsingTests : IClassFixture<RecordedLog>
     {
         private readonly RecordedLog log;

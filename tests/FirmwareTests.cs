@@ -8,6 +8,7 @@ using Xunit;
 
 namespace PridaVia.Tests
 {
+    [Collection("App")]
     public class FirmwareTests
     {
         /// <summary>

@@ -7,6 +7,7 @@ using Xunit;
 
 namespace PridaVia.Tests
 {
+    [Collection("App")]
     public class LicenseTests
     {
         private readonly List<string> refusals = new List<string>();

@@ -11,6 +11,7 @@ using Xunit;
 
 namespace PridaVia.Tests
 {
+    [Collection("App")]
     public class MainWindowTests
     {
         [Fact]

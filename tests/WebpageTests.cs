@@ -6,11 +6,22 @@ using Xunit;
 
 namespace PridaVia.Tests
 {
+    [Collection("App")]
     public class WebpageTests
     {
         private static WebpageProgressDlg Progress
         {
             get { return App.Run(() => Application.OpenForms.OfType<WebpageProgressDlg>().SingleOrDefault()); }
+        }
+
+        /// <summary>
+        /// The panel shows the dialog and keeps no hold of it; the test frees it on the UI thread
+        /// once it has closed, so that no finalizer does so after the window is gone.
+        /// </summary>
+        private static void Free(WebpageProgressDlg progress)
+        {
+            Assert.True(App.WaitFor(() => Progress == null));
+            App.Run(() => progress.Dispose());
         }
 
         private static LoadWebpage Load(string folder)
@@ -41,8 +52,9 @@ namespace PridaVia.Tests
                 receiver.Connect();
                 string folder = Folder(receiver, "NCT", 900, 5000, 1400, 3333);
                 Load(folder);
+                WebpageProgressDlg progress = Progress;
                 Assert.Equal("Webpage Loaded Succesfully..", App.Dialog(DialogResult.OK, 30000));
-                Assert.True(App.WaitFor(() => Progress == null));
+                Free(progress);
                 foreach (string file in Directory.GetFiles(folder, "*", SearchOption.AllDirectories))
                 {
                     string onUnit = Path.Combine(receiver.Store, "web", "NCT", file.Substring(folder.Length + 1));
@@ -74,8 +86,8 @@ namespace PridaVia.Tests
                 WebpageProgressDlg progress = Progress;
                 App.Click(progress, "cancel_button");
                 Assert.Equal("Webpage Loaded Aborted..", App.Dialog(DialogResult.OK, 10000));
-                Assert.True(App.WaitFor(() => Progress == null));
                 Assert.Contains("Webpage Download has been canceled...", App.Text(progress, "eventlinetextbox"));
+                Free(progress);
                 Assert.False(Directory.Exists(Path.Combine(receiver.Store, "web")));
             }
         }
