@@ -32,6 +32,8 @@ namespace PridaVia.Views
             AddPanel("Options and License", new StarFireLicensePanel());
             AddPanel("Load Webpage", new LoadWebpage());
             Controls.Add(tabControlMain);
+            // The link's read thread would keep the program running once its window is closed.
+            FormClosed += (sender, e) => Data.Manager.UnRegisterDevice();
         }
 
         private void AddPanel(string title, UserControl panel)
