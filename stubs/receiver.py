@@ -424,6 +424,7 @@ class Receiver:
     def cmd_OUTPUT(self, link, text):
         args = (self.args(text) + ['', '', '', ''])[:4]
         name, mode, interval, port = args[0].upper(), args[1].upper(), args[2], args[3].upper()
+        payloads = self.messages.payloads(name)
         if name == 'NONE' and port == '-1':
             for schedule in self.outputs.values():
                 schedule.clear()
@@ -435,10 +436,10 @@ class Receiver:
                 link.reply('OUTPUT', 'NONE,,,' + port)
         elif mode == 'ONCE' and name == 'RADIOSTAT':
             link.reply('RADIOSTAT', self.radio_status())
-        elif self.messages.payloads(name) is None:
+        elif payloads is None:
             link.reply('??', 'OUTPUT: unknown message ' + name)
         elif mode == 'ONCE':
-            for payload in self.messages.payloads(name):
+            for payload in payloads:
                 link.send_bytes(binary_frame(name, payload))
         elif port not in self.outputs:
             link.reply('??', 'OUTPUT: unknown port ' + port)
@@ -655,35 +656,24 @@ class Receiver:
         else:
             link.reply('??', 'LOGFILE: invalid argument ' + text)
 
-    def cmd_LOGFILEDRIVE(self, link, text):
-        drive = text.strip().upper()
-        if not drive:
-            link.reply('LOGFILEDRIVE', self.logfile['drive'])
-        elif self.drives.get(drive) is not None:
-            self.logfile['drive'] = drive
-            link.reply('OK', 'LOGFILEDRIVE')
+    def logfile_setting(self, link, mnemonic, key, value, valid):
+        """Answers a query of one logging setting, or sets it when the value is valid."""
+        if not value:
+            link.reply(mnemonic, self.logfile[key])
+        elif valid(value):
+            self.logfile[key] = value
+            link.reply('OK', mnemonic)
         else:
-            link.reply('??', 'LOGFILEDRIVE: invalid drive ' + drive)
+            link.reply('??', '%s: invalid argument %s' % (mnemonic, value))
+
+    def cmd_LOGFILEDRIVE(self, link, text):
+        self.logfile_setting(link, 'LOGFILEDRIVE', 'drive', text.strip().upper(), lambda drive: self.drives.get(drive) is not None)
 
     def cmd_LOGFILENAME(self, link, text):
-        name = text.strip().strip('"')
-        if not name:
-            link.reply('LOGFILENAME', self.logfile['name'])
-        elif re.fullmatch(r'[A-Za-z0-9_-]{1,32}', name):
-            self.logfile['name'] = name
-            link.reply('OK', 'LOGFILENAME')
-        else:
-            link.reply('??', 'LOGFILENAME: invalid name ' + name)
+        self.logfile_setting(link, 'LOGFILENAME', 'name', text.strip().strip('"'), lambda name: re.fullmatch(r'[A-Za-z0-9_-]{1,32}', name))
 
     def cmd_LOGFILEAUTOSTART(self, link, text):
-        value = text.strip().upper()
-        if not value:
-            link.reply('LOGFILEAUTOSTART', self.logfile['autostart'])
-        elif value in ('ON', 'OFF'):
-            self.logfile['autostart'] = value
-            link.reply('OK', 'LOGFILEAUTOSTART')
-        else:
-            link.reply('??', 'LOGFILEAUTOSTART: invalid argument ' + value)
+        self.logfile_setting(link, 'LOGFILEAUTOSTART', 'autostart', text.strip().upper(), lambda value: value in ('ON', 'OFF'))
 
 
 # -------------------------------------------------------------------- transports

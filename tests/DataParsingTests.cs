@@ -86,7 +86,8 @@ namespace PridaVia.Tests
         private static void RunTo(DataParsingPanel panel, string button)
         {
             App.Click(panel, button);
-            Assert.True(App.WaitFor(() => App.Text(panel, "buttonParse") == "Cancel" || App.Text(panel, "buttonScan") == "Cancel", 3000) || true);
+            // The run shows Cancel while it lasts; a short one may be over before it is seen.
+            App.WaitFor(() => App.Text(panel, "buttonParse") == "Cancel" || App.Text(panel, "buttonScan") == "Cancel", 3000);
             Assert.True(App.WaitFor(() => App.Text(panel, "buttonParse") == "Start" && App.Text(panel, "buttonScan") == "Scan For Time Span", 60000));
         }
 

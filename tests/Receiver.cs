@@ -64,9 +64,9 @@ namespace PridaVia.Tests
         }
 
         /// <summary>
-        /// Asks the stand-in directly, on a connection of its own, and returns its reply lines.
+        /// Asks the stand-in directly, on a connection of its own, and returns its reply line.
         /// </summary>
-        public string Ask(string command, int lines = 1)
+        public string Ask(string command)
         {
             using (TcpClient client = new TcpClient("127.0.0.1", Port))
             {
@@ -74,7 +74,7 @@ namespace PridaVia.Tests
                 byte[] bytes = Encoding.ASCII.GetBytes(command + "\r\n");
                 client.GetStream().Write(bytes, 0, bytes.Length);
                 StreamReader reader = new StreamReader(client.GetStream(), Encoding.ASCII);
-                return string.Join("\n", Enumerable.Range(0, lines).Select(i => reader.ReadLine()));
+                return reader.ReadLine();
             }
         }
 

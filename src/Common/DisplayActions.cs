@@ -32,5 +32,24 @@ namespace PridaVia.Common
                 }
             }
         }
+
+        /// <summary>
+        /// One tick of a status message's fade: the text lightens by 10 a channel until it reaches
+        /// the background's red, then the timer stops and the label is emptied.
+        /// </summary>
+        public static void FadeActionMessage(ref Label statusLabel, ref Timer timer, Color background)
+        {
+            int bc = statusLabel.ForeColor.R + 10;
+            if (bc <= 255)
+            {
+                statusLabel.ForeColor = Color.FromArgb(bc, bc, bc);
+            }
+            if (statusLabel.ForeColor.R >= background.R)
+            {
+                timer.Stop();
+                statusLabel.Text = "";
+                statusLabel.ForeColor = background;
+            }
+        }
     }
 }

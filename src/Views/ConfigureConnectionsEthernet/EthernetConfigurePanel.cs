@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -101,17 +100,7 @@ namespace PridaVia.Views.ConfigureConnectionsEthernet
 
         private void actionTimer_Tick(object sender, EventArgs e)
         {
-            int bc = labelFadingStatusUpdate.ForeColor.R + 10;
-            if (bc <= 255)
-            {
-                labelFadingStatusUpdate.ForeColor = Color.FromArgb(bc, bc, bc);
-            }
-            if (labelFadingStatusUpdate.ForeColor.R >= BackColor.R)
-            {
-                actionTimer.Stop();
-                labelFadingStatusUpdate.Text = "";
-                labelFadingStatusUpdate.ForeColor = BackColor;
-            }
+            DisplayActions.FadeActionMessage(ref labelFadingStatusUpdate, ref actionTimer, BackColor);
         }
     }
 }
