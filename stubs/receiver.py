@@ -357,7 +357,8 @@ class Receiver:
         elif len(args) == 8 and args[0].upper() == 'ON':
             try:
                 freq = float(args[1])
-                network_id = int(args[4])
+                # An empty ID is kept for a protocol that uses none (TRIMTALK GMSK).
+                network_id = int(args[4]) if args[4] else 0
                 protocol = int(args[6])
             except ValueError:
                 link.reply('??', 'RADIO: invalid argument ' + text)

@@ -106,6 +106,17 @@ namespace PridaVia.Tests
                 Assert.True(Shows(panel, "labelTxPowerCurrent", "1000"));
                 Assert.Equal("[RADIO]ON,451.5,1000,,12,25,2,ON", receiver.Ask("[RADIO]"));
 
+                // TRIMTALK GMSK uses no network ID: the box is emptied and disabled, and the ID goes
+                // empty. Update comes back once another field is picked.
+                App.Run(() => App.Get<ComboBox>(panel, "comboBoxProtocolOptionUpdate").SelectedItem = "TRIMTALK GMSK");
+                Assert.False(App.Run(() => App.Get<TextBox>(panel, "textBoxNetworkIdUpdate").Enabled));
+                App.Run(() => App.Get<ComboBox>(panel, "comboBoxChannelWidthUpdate").SelectedItem = "12.5");
+                App.Click(panel, "buttonUpdate");
+                Assert.True(Shows(panel, "labelProtocolOptionCurrent", "TRIMTALK GMSK"));
+                Assert.True(Shows(panel, "labelChannelWidthCurrent", "12.5"));
+                Assert.Equal("", App.Text(panel, "labelNetworkIdCurrent"));
+                Assert.Equal("[RADIO]ON,451.5,1000,,,12.5,3,ON", receiver.Ask("[RADIO]"));
+
                 App.Set(panel, "textBoxTxFrequencyUpdate", "480");
                 Assert.True(Shows(panel, "labelFadingStatusUpdate", "TX Frequency: Please enter a value between 403 and 473."));
                 Assert.False(App.Run(() => App.Get<Button>(panel, "buttonUpdate").Enabled));

@@ -29,14 +29,29 @@ namespace PridaVia.Tests
 
         private static void ScheduleAndRemove(ScheduleMessages scheduler, Receiver receiver, string port)
         {
-            App.Set(scheduler, "comboBoxMsgName", "PVT1B");
             App.Run(() => App.Get<RadioButton>(scheduler, "radioButtonOntime").Checked = true);
             App.Run(() => App.Get<NumericUpDown>(scheduler, "numericUpDownInterval").Value = 1.0M);
-            App.Click(scheduler, "buttonSchedule");
+            // Each row comes back before the next is scheduled, as it does for a user.
+            foreach (string[] rows in new[] { new[] { "MEAS1B" }, new[] { "MEAS1B", "PVT1B" } })
+            {
+                App.Set(scheduler, "comboBoxMsgName", rows[rows.Length - 1]);
+                App.Click(scheduler, "buttonSchedule");
+                Assert.True(App.WaitFor(() => Rows(scheduler).SequenceEqual(rows.Select(r => r + " ONTIME(1)"))), string.Join("|", Rows(scheduler)));
+            }
+
+            // As a click does, focus goes from the picked row to Remove before Remove is pressed.
+            App.Run(() =>
+            {
+                ListView list = App.Get<ListView>(scheduler, "listViewMessages");
+                list.Focus();
+                list.Items[0].Selected = true;
+                App.Get<Button>(scheduler, "buttonRemove").Focus();
+            });
+            App.Click(scheduler, "buttonRemove");
             Assert.True(App.WaitFor(() => Rows(scheduler).SequenceEqual(new[] { "PVT1B ONTIME(1)" })), string.Join("|", Rows(scheduler)));
             Assert.Equal("[OUTPUT]PVT1B,ONTIME,1," + port, receiver.Ask("[OUTPUT],,," + port));
 
-            App.Run(() => App.Get<ListView>(scheduler, "listViewMessages").Items[0].Selected = true);
+            App.Click(scheduler, "buttonSelectAll");
             App.Click(scheduler, "buttonRemove");
             Assert.True(App.WaitFor(() => Rows(scheduler).SequenceEqual(new[] { "Nothing is scheduled..." })), string.Join("|", Rows(scheduler)));
             Assert.Equal("[OUTPUT]NONE,,," + port, receiver.Ask("[OUTPUT],,," + port));

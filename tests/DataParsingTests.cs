@@ -131,15 +131,16 @@ namespace PridaVia.Tests
             Assert.StartsWith("%%EPHEM1B: Week\tTimeSec\tTimeConfidence\tSVID", Lines("EPHEM1B_GPS")[0]);
             Assert.Equal("5\t6.25\t7\t8\t9\t10", string.Join("\t", Lines("EPHEM1B_GPS")[1].Split('\t').Take(6)));
             Assert.Equal(31, Lines("EPHEM1B_GLONASS")[1].Split('\t').Length);
-            Assert.Equal(20, Lines("EPHEM1B_SBAS")[1].Split('\t').Length);
+            Assert.Equal(new[] { 20, 20 }, Lines("EPHEM1B_SBAS").Take(2).Select(l => l.Split('\t').Length));
         }
 
         [Fact]
         public void ScanForTimeSpanShowsTheFirstAndLastTimeAndTheEpochsAndWritesNothing()
         {
-            DataParsingPanel panel = Prepare(log.Path, false, false, "PVT1B");
+            DataParsingPanel panel = Prepare(log.Path, false, false, "PVT1B", "CHNLSTATUS1B");
             RunTo(panel, "buttonParse");
             string[] pvt = Lines("PVT1B");
+            string[] azel = Lines("CHNLSTATUS1B__AZEL");
             File.Delete(System.IO.Path.ChangeExtension(log.Path, null) + "_PVT1B.txt");
 
             RunTo(panel, "buttonScan");
@@ -148,6 +149,12 @@ namespace PridaVia.Tests
             Assert.Equal(time(pvt[1]), Cell(row, 3));
             Assert.Equal(time(pvt.Last()), Cell(row, 4));
             Assert.Equal((pvt.Length - 1).ToString(), Cell(row, 5));
+            // Every row of one message, its views too, spans the same first and last time.
+            Assert.All(new[] { "", "AZEL", "TRK", "CNO" }, subId =>
+            {
+                Assert.Equal(time(azel[1]), Cell(Row(panel, "CHNLSTATUS1B", subId), 3));
+                Assert.Equal(time(azel.Last()), Cell(Row(panel, "CHNLSTATUS1B", subId), 4));
+            });
             Assert.False(File.Exists(System.IO.Path.ChangeExtension(log.Path, null) + "_PVT1B.txt"));
         }
 

@@ -26,6 +26,18 @@ namespace PridaVia.Tests
             return App.Show<StarFireLicensePanel>();
         }
 
+        /// <summary>
+        /// A mouse reaches the button only where it is laid out at full height inside its row.
+        /// </summary>
+        private static void AssertWithinReach(StarFireLicensePanel panel, string name)
+        {
+            Assert.True(App.WaitFor(() =>
+            {
+                Button button = App.Get<Button>(panel, name);
+                return button.Visible && button.Height >= 20 && button.Parent.ClientRectangle.Contains(button.Bounds);
+            }), name + " is laid out at " + App.Run(() => App.Get<Button>(panel, name).Bounds.ToString()));
+        }
+
         [Fact]
         public void ShowsBothLicencesAndThePointRadius()
         {
@@ -60,6 +72,7 @@ namespace PridaVia.Tests
                 {
                     App.Run(() => App.Get<RadioButton>(panel, "radioButtonKey").Checked = true);
                     App.Set(panel, "textBoxKeyUpload", "ABCD-1234-EFGH");
+                    AssertWithinReach(panel, "uploadButton");
                     App.Click(panel, "uploadButton");
                     Assert.Equal("Failed Loading StarFire License", App.Dialog());
 
@@ -67,6 +80,8 @@ namespace PridaVia.Tests
                     File.WriteAllLines(file, new[] { "Receiver: 00001", "License Code:\tWXYZ-9876", "Issued: 2026-11-02" });
                     App.Run(() => App.Get<RadioButton>(panel, "radioButtonFile").Checked = true);
                     App.Set(panel, "textBoxFileUpload", file);
+                    AssertWithinReach(panel, "buttonBrowse");
+                    AssertWithinReach(panel, "uploadButton");
                     App.Click(panel, "uploadButton");
                     Assert.Equal("Failed Loading StarFire License", App.Dialog());
                     // The panel's message box holds the read thread, so this handler hears the reply after it.

@@ -198,8 +198,8 @@ namespace PridaVia.Views.DataLog
         private void listViewMessages_Leave(object sender, EventArgs e)
         {
             // The selection is kept when focus moves to Remove, so its click still has rows to act
-            // on.
-            if (!this.buttonRemove.Focused)
+            // on. Mono raises Leave before Remove holds the focus, once it is the active control.
+            if (!this.buttonRemove.Focused && this.ActiveControl != this.buttonRemove)
             {
                 this.listViewMessages.SelectedIndices.Clear();
             }

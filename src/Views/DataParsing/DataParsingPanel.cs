@@ -343,20 +343,21 @@ namespace PridaVia.Views.DataParsing
                                 Command command = parser.Commands.Dequeue();
                                 if (this.activeParsers.TryGetValue(command.Name, out list))
                                 {
+                                    bool firstOccurrence = !lastCommands.ContainsKey(command.Name);
                                     foreach (NovaDumpParser novaDumpParser in list)
                                     {
                                         // The epoch count grows for every matching command, in
                                         // scan mode as well as parse mode.
                                         novaDumpParser.IncrementEpoch();
-                                        // Scan mode keeps only the span of each mnemonic. The
-                                        // first occurrence is dumped at once, and later ones only
-                                        // replace the remembered command. lastCommands is keyed by
-                                        // mnemonic, not by parser.
+                                        // Scan mode keeps only the span of each mnemonic. Every
+                                        // parser of the mnemonic dumps its first occurrence at
+                                        // once, and later ones only replace the remembered
+                                        // command, which is kept per mnemonic.
                                         if (this.scanForTimeOnly)
                                         {
-                                            if (!lastCommands.ContainsKey(command.Name))
+                                            if (firstOccurrence)
                                             {
-                                                lastCommands.Add(command.Name, command);
+                                                lastCommands[command.Name] = command;
                                                 novaDumpParser.ParseAndDump(command.FullLine, command.Data);
                                             }
                                             else

@@ -84,7 +84,7 @@ namespace PridaVia.Views.DataParsing
             title_line_GALILIO = "%EPHEM1B: Week\tTimeSec\tTimeConfidence\tSVID\tValid\tTx Week\tHealth\tFitInterval\tURA\tIODC\tIODE\tTGD\tTGD2\tM0\tE\tI0\tArgParigee\tIDOT\tCUC" +
                 "\tCUS\tCRC\tCRS\tCIC\tCIS\tTOE\tTOC\tAF0\tAF1\tAF2\tSQRTA\tOmegaDotE\tDeltaN\tOmega0";
 
-            title_line_SBAS = "%EPHEM1B: Version\tWeek\tTimeSec\tTimeConfidence\tSVID\tValid\tReserved\tt0\tURA\tXg\tYg\tZg\tXg_rate\tYg_rate\tZg_rateXg_acc\tYg_acc\tZg_acc" +
+            title_line_SBAS = "%EPHEM1B: Version\tWeek\tTimeSec\tTimeConfidence\tSVID\tValid\tReserved\tt0\tURA\tXg\tYg\tZg\tXg_rate\tYg_rate\tZg_rate\tXg_acc\tYg_acc\tZg_acc" +
                 "\ta_Gf0\ta_Gf1";
 
             title_line_BEIDOU = "%EPHEM1B: Week\tTimeSec\tTimeConfidence\tSVID\tValid\tTx Week\tHealth\tFitInterval\tURA\tIODC\tIODE\tTGD\tTGD2\tM0\tE\tI0\tArgParigee" +

@@ -901,15 +901,14 @@ namespace PridaVia.Views.OptionsAndLicense
             this.tableLayoutPanelUploadSelector.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 100F));
             this.tableLayoutPanelUploadSelector.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
             this.tableLayoutPanelUploadSelector.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
-            this.tableLayoutPanelUploadSelector.Controls.Add(this.textBoxFileUpload, 0, 0);
             this.tableLayoutPanelUploadSelector.Controls.Add(this.textBoxKeyUpload, 0, 0);
+            this.tableLayoutPanelUploadSelector.Controls.Add(this.textBoxFileUpload, 0, 0);
             this.tableLayoutPanelUploadSelector.Controls.Add(this.buttonBrowse, 1, 0);
             this.tableLayoutPanelUploadSelector.Controls.Add(this.uploadButton, 2, 0);
             this.tableLayoutPanelUploadSelector.Location = new System.Drawing.Point(3, 49);
             this.tableLayoutPanelUploadSelector.Name = "tableLayoutPanelUploadSelector";
             this.tableLayoutPanelUploadSelector.RowCount = 1;
             this.tableLayoutPanelUploadSelector.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanelUploadSelector.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 30F));
             this.tableLayoutPanelUploadSelector.Size = new System.Drawing.Size(762, 30);
             this.tableLayoutPanelUploadSelector.TabIndex = 7;
             // 

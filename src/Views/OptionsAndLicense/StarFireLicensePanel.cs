@@ -164,6 +164,9 @@ namespace PridaVia.Views.OptionsAndLicense
             textBoxFileUpload.Hide();
             buttonBrowse.Hide();
             textBoxKeyUpload.Show();
+            // Both boxes share cell (0,0). Mono's table also lays out hidden controls and gives
+            // the cell to the first of them, so the shown box goes first.
+            tableLayoutPanelUploadSelector.Controls.SetChildIndex(textBoxKeyUpload, 0);
         }
 
         private void radioButtonFile_CheckedChanged(object sender, EventArgs e)
@@ -171,6 +174,7 @@ namespace PridaVia.Views.OptionsAndLicense
             textBoxKeyUpload.Hide();
             textBoxFileUpload.Show();
             buttonBrowse.Show();
+            tableLayoutPanelUploadSelector.Controls.SetChildIndex(textBoxFileUpload, 0);
         }
 
         private void openFileDialog_FileOk(object sender, CancelEventArgs e)
