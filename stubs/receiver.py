@@ -555,8 +555,8 @@ class Receiver:
     #
     # [WEBLOADB] frames: u16 size (counting itself, up to the 0 after the payload), u8 function,
     # u8 pass, count (u16 before the unit names its protocol version, u32 in version 1), u32 0,
-    # then the payload and a 0 when count is not 0. Replies carry u8 code, u8 result (0 failed),
-    # count (u32), u32 0 and, on failure, a message.
+    # then the payload and a 0 when there is one (a setup's file path, whatever the file's size).
+    # Replies carry u8 code, u8 result (0 failed), count (u32), u32 0 and, on failure, a message.
 
     WEB_VERSION = 1
 
@@ -564,7 +564,8 @@ class Receiver:
         func = body[2]
         wide = self.WEB_VERSION > 0 and func != 1
         count = struct.unpack_from('<I' if wide else '<H', body, 4)[0]
-        payload = body[(4 + (4 if wide else 2) + 4):-1] if count else b''
+        header = 4 + (4 if wide else 2) + 4
+        payload = body[header:-1] if len(body) > header else b''
         web = self.web
 
         def reply(code, ok=True, message='', value=0):
@@ -577,6 +578,8 @@ class Receiver:
             # A ping, which also cancels a load in progress.
             web['files'], web['file'] = {}, None
             reply(0x0B if self.WEB_VERSION > 0 else 0x02)
+        elif func == 3 and not payload:
+            reply(0x04, False, 'Setup names no file')
         elif func == 3:
             web['file'] = {'path': payload.decode('latin-1'), 'size': count, 'bytes': bytearray()}
             reply(0x04)

@@ -174,8 +174,16 @@ namespace PridaVia.Tests
                 return box != null;
             }, milliseconds);
             // The click that showed the box goes on once it has closed.
-            WaitFor(() => lastClick == null || lastClick.IsCompleted || MessageBoxes().Any(), 60000);
+            Done();
             return text;
+        }
+
+        /// <summary>
+        /// Waits until the last click's handler has returned or shown a message box.
+        /// </summary>
+        public static void Done()
+        {
+            WaitFor(() => lastClick == null || lastClick.IsCompleted || MessageBoxes().Any(), 60000);
         }
 
         public static void Set(Control parent, string name, string text)

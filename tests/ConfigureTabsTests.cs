@@ -106,10 +106,11 @@ namespace PridaVia.Tests
                 Assert.True(Shows(panel, "labelTxPowerCurrent", "1000"));
                 Assert.Equal("[RADIO]ON,451.5,1000,,12,25,2,ON", receiver.Ask("[RADIO]"));
 
-                // TRIMTALK GMSK uses no network ID: the box is emptied and disabled, and the ID goes
-                // empty. Update comes back once another field is picked.
+                // TRIMTALK GMSK uses no network ID: the box is emptied and disabled, Update stays on
+                // as every field is valid, and the ID goes empty.
                 App.Run(() => App.Get<ComboBox>(panel, "comboBoxProtocolOptionUpdate").SelectedItem = "TRIMTALK GMSK");
                 Assert.False(App.Run(() => App.Get<TextBox>(panel, "textBoxNetworkIdUpdate").Enabled));
+                Assert.True(App.Run(() => App.Get<Button>(panel, "buttonUpdate").Enabled));
                 App.Run(() => App.Get<ComboBox>(panel, "comboBoxChannelWidthUpdate").SelectedItem = "12.5");
                 App.Click(panel, "buttonUpdate");
                 Assert.True(Shows(panel, "labelProtocolOptionCurrent", "TRIMTALK GMSK"));

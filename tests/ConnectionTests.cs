@@ -1,6 +1,9 @@
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using PridaVia.Connection;
+using PridaVia.Data;
+using PridaVia.Views.ConfigureConnectionsEthernet;
 using Xunit;
 
 namespace PridaVia.Tests
@@ -59,6 +62,46 @@ namespace PridaVia.Tests
                 Assert.Equal("Cancel", App.Text(Receiver.Ethernet, "buttonConnect"));
                 Assert.True(App.WaitFor(() => App.Text(Receiver.Ethernet, "buttonConnect") == "Connect", 5000));
                 Assert.Equal("PridaVia", Receiver.Title);
+            }
+        }
+
+        [Fact]
+        public void ALinkThatDropsLetsGoOfItsPortAndTitle()
+        {
+            using (Receiver receiver = new Receiver())
+            {
+                receiver.Connect();
+                receiver.Signal("KILL");
+                // The program learns of the drop when a write to the link fails: here it asks for
+                // the Ethernet settings.
+                EthernetConfigurePanel panel = App.Show<EthernetConfigurePanel>();
+                for (int i = 0; i < 10 && Receiver.Title != "PridaVia"; i++)
+                {
+                    App.Click(panel, "buttonRefresh");
+                    Thread.Sleep(300);
+                }
+                Assert.Equal("PridaVia", Receiver.Title);
+                Assert.Equal(string.Empty, Manager.CurrentPort);
+            }
+        }
+
+        [Fact]
+        public void AfterACancelledScanUdpReachesOnlyTheTypedAddress()
+        {
+            using (Receiver receiver = new Receiver())
+            {
+                ConnectEth eth = receiver.ShowEthernet("UDP");
+                App.Click(eth, "buttonScan");
+                App.Click(eth, "buttonScan");
+                Assert.Equal("Scan", App.Text(eth, "buttonScan"));
+                // No receiver listens at 127.0.0.2, another address of this machine.
+                App.Set(eth, "textBoxRemoteIP", "127.0.0.2");
+                App.Click(eth, "buttonConnect");
+                Assert.True(App.WaitFor(() => App.Text(eth, "buttonConnect") == "Connect", 5000));
+                Assert.Equal("PridaVia", Receiver.Title);
+                App.Set(eth, "textBoxRemoteIP", "127.0.0.1");
+                App.Click(eth, "buttonConnect");
+                Assert.True(App.WaitFor(() => App.Form.Text == "PridaVia - 127.0.0.1 : 10"), Receiver.Title);
             }
         }
 

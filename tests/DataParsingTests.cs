@@ -179,6 +179,48 @@ namespace PridaVia.Tests
             Assert.Equal(new[] { "[VERSION]GNSS 1.4.2,NAV" }, File.ReadAllLines(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(file), "ascii_VERSION.txt")));
         }
 
+        /// <summary>
+        /// Writes one binary message whose payload is zeros but for the satellite system byte.
+        /// </summary>
+        private static void Frame(Stream stream, string name, int length, int systemAt, byte system)
+        {
+            byte[] payload = new byte[length];
+            payload[systemAt] = system;
+            byte[] head = Encoding.ASCII.GetBytes("[" + name + "]");
+            stream.Write(head, 0, head.Length);
+            stream.Write(BitConverter.GetBytes((ushort)(length + 2)), 0, 2);
+            stream.Write(payload, 0, length);
+            stream.Write(Encoding.ASCII.GetBytes("*0000\r\n"), 0, 7);
+        }
+
+        [Fact]
+        public void ASplitAlmanacOrEphemerisFileLeavesTheOtherSystemsFilesOpen()
+        {
+            string folder = System.IO.Path.GetDirectoryName(log.Path);
+            string file = System.IO.Path.Combine(folder, "orbits.dat");
+            using (FileStream stream = File.Create(file))
+            {
+                // GPS (0) fills the first files, then GLONASS (3) and GPS follow the split.
+                for (int i = 0; i < 64002; i++)
+                {
+                    byte system = (byte)(i == 64000 ? 3 : 0);
+                    Frame(stream, "ALM1B", 87, 6, system);
+                    Frame(stream, "EPHEM1B", 185, 0, system);
+                }
+            }
+            DataParsingPanel panel = Prepare(file, false, true, "ALM1B", "EPHEM1B");
+            RunTo(panel, "buttonParse");
+
+            Func<string, string[]> lines = name => File.ReadAllLines(System.IO.Path.Combine(folder, "orbits_" + name + ".txt"));
+            // The almanac row counts on from an earlier run, so its first file may end sooner.
+            Assert.Equal(64001, lines("ALM1B_GPS").Length + lines("ALM1B_GPS_1").Length);
+            Assert.Single(lines("ALM1B_GLONASS"));
+            // An ephemeris file's title counts as its first line.
+            Assert.Equal(64000, lines("EPHEM1B_GPS").Length);
+            Assert.Equal(3, lines("EPHEM1B_GPS_1").Length);
+            Assert.Equal(2, lines("EPHEM1B_GLONASS").Length);
+        }
+
         [Fact]
         public void CancelStopsTheParsingPartWay()
         {
@@ -195,13 +237,22 @@ namespace PridaVia.Tests
         }
 
         [Fact]
-        public void AMissingFileKeepsStartAndScanDisabled()
+        public void AMissingFileKeepsStartAndScanDisabledAndOneGoneAtStartIsReported()
         {
             DataParsingPanel panel = Prepare(log.Path, false, false, "PVT1B");
             Assert.True(App.Run(() => App.Get<Button>(panel, "buttonParse").Enabled));
             App.Set(panel, "textBoxFilename", log.Path + ".missing");
             Assert.False(App.Run(() => App.Get<Button>(panel, "buttonParse").Enabled));
             Assert.False(App.Run(() => App.Get<Button>(panel, "buttonScan").Enabled));
+
+            // The panel stays ready for the next file.
+            string gone = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(log.Path), "gone.dat");
+            File.WriteAllText(gone, "[GPGGA]1,x\r\n");
+            App.Set(panel, "textBoxFilename", gone);
+            File.Delete(gone);
+            App.Click(panel, "buttonParse");
+            Assert.Contains("gone.dat", App.Dialog());
+            Assert.True(App.WaitFor(() => App.Text(panel, "buttonParse") == "Start" && App.Get<Button>(panel, "buttonScan").Enabled, 3000));
         }
     }
 }

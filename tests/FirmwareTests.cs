@@ -53,6 +53,8 @@ namespace PridaVia.Tests
                 dialog.Controls.OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).OrderBy(c => c.Top).First().Text = string.Join(" ", paths.Select(p => "\"" + p + "\""));
                 dialog.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
             });
+            // The files are listed once the dialog has given them back to Add File's handler.
+            App.Done();
         }
 
         private static FirmwarePanel Cleared()

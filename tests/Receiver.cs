@@ -78,6 +78,15 @@ namespace PridaVia.Tests
             }
         }
 
+        /// <summary>
+        /// Sends the stand-in a signal as kill does: STOP holds it as a busy receiver is held, CONT
+        /// lets it go on, KILL ends it and with it its links.
+        /// </summary>
+        public void Signal(string name)
+        {
+            Process.Start("kill", "-" + name + " " + process.Id).WaitForExit();
+        }
+
         public void Dispose()
         {
             try
@@ -88,7 +97,10 @@ namespace PridaVia.Tests
             }
             finally
             {
-                process.Kill();
+                if (!process.HasExited)
+                {
+                    process.Kill();
+                }
                 process.WaitForExit();
             }
         }

@@ -120,7 +120,8 @@ namespace PridaVia.Tests
             // Version 0 counts in 16 bits, version 1 in 32.
             Assert.Equal(WebRet.WebFileTooBig, files.NextFile());
             Assert.Contains("b.bin", files.GetLastError());
-            Assert.Equal(WebRet.WebFileNoData, files.NextFile());
+            Assert.Equal(WebRet.WebOK, files.NextFile());
+            Assert.Equal(0u, files.LoadNextChunk(ref buffer, 1400));
             Assert.Equal(WebRet.WebEndOfList, files.NextFile());
             files.LoadFiles(nct);
             files.SetLimits(1);

@@ -1,5 +1,7 @@
+using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using PridaVia.Views.WebpageLoad;
 using Xunit;
@@ -15,13 +17,16 @@ namespace PridaVia.Tests
         }
 
         /// <summary>
-        /// The panel shows the dialog and keeps no hold of it; the test frees it on the UI thread
-        /// once it has closed, so that no finalizer does so after the window is gone.
+        /// Waits until the dialog has closed.
         /// </summary>
         private static void Free(WebpageProgressDlg progress)
         {
             Assert.True(App.WaitFor(() => Progress == null));
-            App.Run(() => progress.Dispose());
+        }
+
+        private static string Events(WebpageProgressDlg progress)
+        {
+            return App.Text(progress, "eventlinetextbox");
         }
 
         private static LoadWebpage Load(string folder)
@@ -50,7 +55,8 @@ namespace PridaVia.Tests
             using (Receiver receiver = new Receiver())
             {
                 receiver.Connect();
-                string folder = Folder(receiver, "NCT", 900, 5000, 1400, 3333);
+                // An empty file is sent too, its setup naming it.
+                string folder = Folder(receiver, "NCT", 900, 5000, 0, 1400, 3333);
                 Load(folder);
                 WebpageProgressDlg progress = Progress;
                 Assert.Equal("Webpage Loaded Succesfully..", App.Dialog(DialogResult.OK, 30000));
@@ -64,7 +70,7 @@ namespace PridaVia.Tests
         }
 
         [Fact]
-        public void AFolderNotNamedNctIsRefused()
+        public void AFolderNotNamedNctOrOemIsRefused()
         {
             using (Receiver receiver = new Receiver())
             {
@@ -72,6 +78,54 @@ namespace PridaVia.Tests
                 Load(Folder(receiver, "pages", 10));
                 Assert.Equal("Please specify either NCT or OEM directory!", App.Dialog());
                 Assert.Null(Progress);
+
+                Load(Folder(receiver, "OEM", 10));
+                WebpageProgressDlg progress = Progress;
+                Assert.Equal("Webpage Loaded Succesfully..", App.Dialog(DialogResult.OK, 30000));
+                Free(progress);
+                Assert.True(File.Exists(Path.Combine(receiver.Store, "web", "OEM", "images", "logo.gif")));
+            }
+        }
+
+        [Fact]
+        public void AFrameLeftUnansweredIsSentAgainAndTheLoadStillEnds()
+        {
+            using (Receiver receiver = new Receiver())
+            {
+                receiver.Connect();
+                string folder = Folder(receiver, "NCT", 3000000, 10);
+                Load(folder);
+                Assert.True(App.WaitFor(() => Progress != null && Progress.Controls.Find("curr_activity", true)[0].Text.StartsWith("Downloading file")));
+                WebpageProgressDlg progress = Progress;
+                // The receiver is held for 3.5 s, so the frame it was sent goes out again twice; it
+                // then takes the frame three times, fails the file's CRC check and is sent it anew.
+                receiver.Signal("STOP");
+                System.Threading.Thread.Sleep(3500);
+                receiver.Signal("CONT");
+                Assert.Contains("Sent NOVA data: retry", Events(progress));
+                Assert.True(App.WaitFor(() => Events(progress).Contains("CRC Failed, Resend File"), 30000), Events(progress));
+                // The progress starts the file again.
+                Assert.True(App.WaitFor(() => App.Text(progress, "curr_activity").Contains("/3000000) Bytes") && !App.Text(progress, "curr_activity").Contains("(3000000/"), 30000));
+                Assert.Equal("Webpage Loaded Succesfully..", App.Dialog(DialogResult.OK, 60000));
+                Free(progress);
+                Assert.Equal(File.ReadAllBytes(Path.Combine(folder, "page0.htm")), File.ReadAllBytes(Path.Combine(receiver.Store, "web", "NCT", "page0.htm")));
+            }
+        }
+
+        [Fact]
+        public void AUnitThatDoesNotComeBackAfterTheWriteTimesOut()
+        {
+            using (Receiver receiver = new Receiver())
+            {
+                receiver.Connect();
+                Load(Folder(receiver, "NCT", 10));
+                Assert.True(App.WaitFor(() => Progress != null && Events(Progress).Contains("Checking if unit is up...")));
+                WebpageProgressDlg progress = Progress;
+                // The unit has been silent for 66 s: the wait's start is set back, not waited out.
+                App.Run(() => typeof(WebpageProgressDlg).GetField("m_tlpStateStartTime", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(progress, DateTime.Now.AddSeconds(-66)));
+                Assert.True(App.WaitFor(() => Events(progress).Contains("Error: Timeout waiting for ping response from Receiver"), 5000), Events(progress));
+                App.Click(progress, "cancel_button");
+                Free(progress);
             }
         }
 
@@ -85,8 +139,8 @@ namespace PridaVia.Tests
                 Assert.True(App.WaitFor(() => Progress != null && Progress.Controls.Find("curr_activity", true)[0].Text.StartsWith("Downloading file")));
                 WebpageProgressDlg progress = Progress;
                 App.Click(progress, "cancel_button");
+                Assert.True(App.WaitFor(() => Events(progress).Contains("Webpage Download has been canceled...")));
                 Assert.Equal("Webpage Loaded Aborted..", App.Dialog(DialogResult.OK, 10000));
-                Assert.Contains("Webpage Download has been canceled...", App.Text(progress, "eventlinetextbox"));
                 Free(progress);
                 Assert.False(Directory.Exists(Path.Combine(receiver.Store, "web")));
             }

@@ -10,9 +10,8 @@ namespace PridaVia.Common
         public static void UpdateActionMessage(String actionMessage, ref Label statusLabel, ref Timer timer, Boolean repeatable = true)
         {
             // When repeatable is false, the message is skipped if it already appears anywhere in
-            // the label. Contains would throw on a null actionMessage here, so the later null
-            // check only matters when repeatable is true.
-            if (repeatable || !statusLabel.Text.Contains(actionMessage))
+            // the label. A null actionMessage passes to the null check below, which ignores it.
+            if (repeatable || actionMessage == null || !statusLabel.Text.Contains(actionMessage))
             {
                 if (actionMessage != null)
                 {

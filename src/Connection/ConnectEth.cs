@@ -260,9 +260,10 @@ namespace PridaVia.Connection
             }
 
             // Both transports are closed whichever was in use. This method also serves as Cancel
-            // while trying, scanning or scanned, so it removes both reply handlers and stops both
-            // timers.
+            // while trying, scanning or scanned, so it ends broadcast mode, removes both reply
+            // handlers and stops both timers.
             tcp.Disconnect();
+            udp.BroadcastDisable();
             udp.Disconnect();
             SetControlStates(ConnectState.Disconnected);
 

@@ -81,8 +81,9 @@ namespace PridaVia.Connection
                 #region Query WMI for active COM ports
 
                 ManagementObjectSearcher search = new ManagementObjectSearcher("Select Caption, DeviceID from Win32_PnPEntity where Caption like '%COM%'");
+                ManagementObjectCollection devices = search.Get();
 
-                foreach (ManagementObject device in search.Get())
+                foreach (ManagementObject device in devices)
                 {
                     string caption = device["Caption"] != null ? device["Caption"].ToString() : string.Empty;
                     string devID = device["DeviceID"] != null ? device["DeviceID"].ToString() : string.Empty;
@@ -96,6 +97,8 @@ namespace PridaVia.Connection
                         comboPort.Items.Add(commName);
                     }
                 }
+                devices.Dispose();
+                search.Dispose();
 
                 #endregion
 
@@ -164,7 +167,8 @@ namespace PridaVia.Connection
             {
                 case ConnectState.Disconnected:
                     this.panelSettings.Enabled = true;
-                    this.buttonAutoBaud.Enabled = true;
+                    // As in SetType, auto baud is usable only for RS232.
+                    this.buttonAutoBaud.Enabled = currentType == SerialType.RS232;
                     this.buttonConnect.Text = "Connect";
                     break;
                 case ConnectState.Trying:

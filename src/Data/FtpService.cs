@@ -23,7 +23,7 @@ namespace PridaVia.Data
             bool flag = false;
             if (ipaddr != null)
             {
-                Regex rgx = new Regex(@"^((25[0-5]|2[0-4]\d|1\d{1,2}|\d{1,2})\.){3}(25[0-5]|2[0-4]\d|1\d{1,2}|\d{1,2})");
+                Regex rgx = new Regex(@"^((25[0-5]|2[0-4]\d|1\d{1,2}|\d{1,2})\.){3}(25[0-5]|2[0-4]\d|1\d{1,2}|\d{1,2})$");
                 if (rgx.Match(ipaddr).Success)
                     flag = true;
             }
@@ -113,8 +113,8 @@ namespace PridaVia.Data
             {   
                 FtpWebResponse ftpresp = (FtpWebResponse)ex.Response;
                 // A missing directory yields null here instead of an exception; any other FTP
-                // error is rethrown.
-                if (ftpresp.StatusCode != FtpStatusCode.ActionNotTakenFileUnavailable)
+                // error, or a failure with no server response at all, is rethrown.
+                if (ftpresp == null || ftpresp.StatusCode != FtpStatusCode.ActionNotTakenFileUnavailable)
                 {
                     throw ex;
                 }
@@ -190,9 +190,9 @@ namespace PridaVia.Data
             string fname;
             foreach (string f in  dirList)
             {
-                // Takes the last space-separated field of the listing line as the name, so names
-                // containing spaces are cut short.
-                fname = f.Split(' ').Last();
+                // The name is what follows the date, time and size (or <DIR>) fields of the
+                // listing line, spaces included.
+                fname = Regex.Replace(f, @"^\S+\s+\S+\s+\S+\s+", "");
                 // Entries are treated as folders when the line contains "DIR", which assumes a
                 // DOS-style listing; a file whose line contains "DIR" is recursed into.
                 if (f.Contains("DIR"))

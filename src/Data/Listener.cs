@@ -16,7 +16,8 @@ namespace PridaVia.Data
         public delegate void HandleRxDel(Command cmd);
         /// <summary>
         /// Keyed by mnemonic, one multicast delegate per key. A key exists only while it has at
-        /// least one handler.
+        /// least one handler. The UI thread registers while the read thread looks up, so every
+        /// access holds its lock.
         /// </summary>
         private static Dictionary<string, HandleRxDel> dictionary = new Dictionary<string, HandleRxDel>();
 
@@ -33,18 +34,21 @@ namespace PridaVia.Data
         {
             // The same delegate is never added twice for one mnemonic, so a repeated Register does
             // not cause double notification.
-            if (dictionary.ContainsKey(mnemonic))
+            lock (dictionary)
             {
-                // If the given mnemonic already has a handler we add the new one only if it is not already
-                // in the list of delegates
-                if (dictionary[mnemonic].GetInvocationList().Contains(del) == false)
+                if (dictionary.ContainsKey(mnemonic))
                 {
-                    dictionary[mnemonic] += del;
+                    // If the given mnemonic already has a handler we add the new one only if it is not already
+                    // in the list of delegates
+                    if (dictionary[mnemonic].GetInvocationList().Contains(del) == false)
+                    {
+                        dictionary[mnemonic] += del;
+                    }
                 }
-            }
-            else
-            {
-                dictionary[mnemonic] = del;
+                else
+                {
+                    dictionary[mnemonic] = del;
+                }
             }
         }
 
@@ -55,14 +59,17 @@ namespace PridaVia.Data
         /// <param name="del"></param>
         public static void UnRegister(string mnemonic, HandleRxDel del)
         {
-            if (dictionary.ContainsKey(mnemonic))
+            lock (dictionary)
             {
-                dictionary[mnemonic] -= del;
-                // Removing the last handler leaves null. The key is dropped so Invoke's
-                // TryGetValue never returns a null delegate.
-                if (dictionary[mnemonic] == null)
+                if (dictionary.ContainsKey(mnemonic))
                 {
-                    dictionary.Remove(mnemonic);
+                    dictionary[mnemonic] -= del;
+                    // Removing the last handler leaves null. The key is dropped so Invoke's
+                    // TryGetValue never returns a null delegate.
+                    if (dictionary[mnemonic] == null)
+                    {
+                        dictionary.Remove(mnemonic);
+                    }
                 }
             }
         }
@@ -74,18 +81,24 @@ namespace PridaVia.Data
         /// <param name="cmd"></param>
         public static void Invoke(string mnemonic, Command cmd)
         {
-            try
+            // Find the listeners for the specific command and notify each one
+            HandleRxDel del;
+            // The delegates are taken under the lock and called outside it, so a handler may
+            // register or unregister.
+            lock (dictionary)
             {
-                // Find the listeners for the specific command and notify each one
-                HandleRxDel del;
-                // An unknown mnemonic, or one with no listeners, is ignored without notice.
-                if (dictionary.TryGetValue(mnemonic, out del))
+                dictionary.TryGetValue(mnemonic, out del);
+            }
+            // An unknown mnemonic, or one with no listeners, is ignored without notice.
+            if (del != null)
+            {
+                foreach (HandleRxDel d in del.GetInvocationList())
                 {
-                    foreach (HandleRxDel d in del.GetInvocationList())
+                    try
                     {
                         // If the listener is a control object we must make sure that it gets notified
-                        // on the correct thread
-                        if (d.Target.GetType().IsSubclassOf(typeof(Control)))
+                        // on the correct thread; a static method has no target.
+                        if (d.Target is Control)
                         {
                             Control c = d.Target as Control;
                             // Control.Invoke blocks until the UI thread runs the handler. If the
@@ -94,16 +107,15 @@ namespace PridaVia.Data
                         }
                         else
                         {
-                            // Non-control listeners run on the calling thread. DynamicInvoke wraps
-                            // a handler's exception, and the catch swallows it and stops the
-                            // remaining listeners.
+                            // Non-control listeners run on the calling thread. A handler's
+                            // exception is swallowed, and the remaining listeners still run.
                             d.DynamicInvoke(new object[] { cmd });
                         }
                     }
+                    catch (Exception)
+                    { }
                 }
             }
-            catch(Exception)
-            { }
         }
 
         /// <summary>
@@ -146,16 +158,18 @@ namespace PridaVia.Data
         /// <param name="data"></param>
         public static void InvokeRawData(byte[] data)
         {
-            try
+            // If there are any listeners notify each one of the data. The handler is read once,
+            // as the UI thread may unregister meanwhile.
+            HandleRxRawDel handler = rawDataHandler;
+            if (handler != null)
             {
-                // If there are any listeners notify each one of the data
-                if (rawDataHandler != null)
+                foreach (HandleRxRawDel d in handler.GetInvocationList())
                 {
-                    foreach (HandleRxRawDel d in rawDataHandler.GetInvocationList())
+                    try
                     {
                         // If the listener is a control object we must make sure that it gets notified
-                        // on the correct thread
-                        if (d.Target.GetType().IsSubclassOf(typeof(Control)))
+                        // on the correct thread; a static method has no target.
+                        if (d.Target is Control)
                         {
                             Control c = d.Target as Control;
                             c.Invoke(d, new object[] { data });
@@ -165,10 +179,10 @@ namespace PridaVia.Data
                             d.DynamicInvoke(new object[] { data });
                         }
                     }
+                    catch (Exception)
+                    { }
                 }
             }
-            catch (Exception)
-            { }
         }
     }
 }

@@ -91,7 +91,10 @@ namespace PridaVia.Data
             }
             if (readTask != null)
             {
-                readTask.Abort();
+                // The read thread unregisters by itself when the link drops; it then ends by
+                // returning, after the port and title below are cleared.
+                if (readTask != Thread.CurrentThread)
+                    readTask.Abort();
                 readTask = null;
             }
 
@@ -198,10 +201,13 @@ namespace PridaVia.Data
         private static void HandleDataExchange()
         {
             byte[] rBuf = null;
+            // The UI thread may unregister the device at any time, so each pass reads the field
+            // once.
+            Device.IDevice current;
 
-            while (IsConnected())
+            while ((current = device) != null && current.IsConnected())
             {
-                rBuf = device.Read();
+                rBuf = current.Read();
                 if (rBuf != null && rBuf.Length > 0)
                 {
                     // Listeners get the raw bytes even when they hold no complete command.

@@ -19,15 +19,26 @@ namespace System.Management
         }
     }
 
-    public class ManagementObjectSearcher
+    public class ManagementObjectCollection : List<ManagementObject>, IDisposable
+    {
+        public void Dispose()
+        {
+        }
+    }
+
+    public class ManagementObjectSearcher : IDisposable
     {
         public ManagementObjectSearcher(string queryString)
         {
         }
 
-        public IEnumerable<ManagementObject> Get()
+        public ManagementObjectCollection Get()
         {
-            return new ManagementObject[0];
+            return new ManagementObjectCollection();
+        }
+
+        public void Dispose()
+        {
         }
     }
 }

@@ -20,9 +20,15 @@ namespace PridaVia.Data.Device {
             bool p = false;
             try {
                 // Waits at most one second for the connect. On timeout, Disconnect closes this
-                // client and builds a fresh one, so Connected then reports false.
-                if (!this.tcp.BeginConnect(host, port, null, null).AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(1))) {
+                // client and builds a fresh one, so Connected then reports false. A finished
+                // connect frees its wait handle and is ended, which throws when it failed.
+                IAsyncResult connect = this.tcp.BeginConnect(host, port, null, null);
+                if (!connect.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(1))) {
                     this.Disconnect();
+                }
+                else {
+                    connect.AsyncWaitHandle.Close();
+                    this.tcp.EndConnect(connect);
                 }
                 p = this.tcp.Connected;
             }

@@ -59,10 +59,11 @@ namespace PridaVia.Data.Device {
 
         public void Disconnect() {
             // A closed UdpClient cannot be reused, so a fresh socket with a new local port
-            // replaces it and IsConnected stays true.
+            // replaces it and IsConnected stays true. It keeps the broadcast mode of the old one.
             udp.Close();
             // after close we have to re-initialize our UDP client
             Init();
+            udp.EnableBroadcast = bBroadcastState;
         }
 
         public bool ScanForDevices(string host, int port) {
@@ -124,7 +125,12 @@ namespace PridaVia.Data.Device {
             try 
             {
                 if (IsConnected() && data != null) {
-                    udp.Send(data, data.Length);
+                    // In broadcast mode nothing is connected, so the data goes where WriteScan
+                    // sends.
+                    if (bBroadcastState)
+                        udp.Send(data, data.Length, Properties.Settings.Default.ScanAddress, m_broadcastPort);
+                    else
+                        udp.Send(data, data.Length);
                 }
             }
             catch (System.Exception)

@@ -212,15 +212,9 @@ namespace PridaVia.Views.ConfigureConnectionsRadio
             }
 
             private void ActivateConfigUpdateButton(object sender, EventArgs e) {
-                bool enableButton = true;
-                foreach (Control c in tableLayoutPanelRadioConfigure.Controls)
-                {
-                    // Any Range label whose text lacks both "Valid Entry" and "TRIMTALK" disables
-                    // Update. This runs only when a Range label's text changes, and whichever of
-                    // this or EnableUpdateButton ran last decides the button.
-                    if (c is Label && c.Name.Contains("Range") && !c.Text.Trim().Contains("Valid Entry") && !c.Text.Trim().Contains("TRIMTALK")) { enableButton = false; break; }
-                }
-                buttonUpdate.Enabled = enableButton;
+                // A Range label only describes its field, so when its text changes the validity
+                // icons decide the button, as they do after each edit.
+                buttonUpdate.Enabled = EnableUpdateButton();
             }
 
             private void textBoxNetworkIdConfig_TextChanged(object sender, EventArgs e) {
@@ -277,7 +271,7 @@ namespace PridaVia.Views.ConfigureConnectionsRadio
                 bool radioConnected = ConfigConnectSelected();
                 if (radioConnected) {
                     string protocolOption = radioControl.GetValueFromDescription(comboBoxProtocolOptionUpdate.Text);
-                    if (protocolOption.ToUpper().Equals("ERROR")) { DisplayActions.UpdateActionMessage("ERROR: Unexpected error while updating protocol option: Option Not Found", ref labelFadingStatusUpdate, ref actionTimer, false); } 
+                    if (protocolOption.ToUpper().Equals("ERROR")) { DisplayActions.UpdateActionMessage("ERROR: Unexpected error while updating protocol option: Option Not Found", ref labelFadingStatusUpdate, ref actionTimer, false); return; } 
                     else {
                         // The fourth field is sent empty and the protocol number goes seventh, the
                         // same positions HandleRadioRx reads back. For example 450.125 MHz, 500
@@ -301,10 +295,10 @@ namespace PridaVia.Views.ConfigureConnectionsRadio
                    bool state = rb.Checked;
                    SetConfigTableVisibility(state);
                    buttonReset.Visible = state;
-                   // Update is enabled on every switch, whatever the validity icons show. In
-                   // Disconnect mode it sends OFF.
+                   // In Disconnect mode the button sends OFF and is always enabled; in Connect mode
+                   // the validity icons decide it.
                    buttonUpdate.Text = state ? "Update" : "Disconnect";
-                   buttonUpdate.Enabled = true;
+                   buttonUpdate.Enabled = !state || EnableUpdateButton();
                 }             
             }
 

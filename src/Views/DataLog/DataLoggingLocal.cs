@@ -152,7 +152,13 @@ namespace PridaVia.Views.DataLog
             catch (Exception exception)
             {
                 MessageBox.Show(exception.Message);
-                // On failure the button and settings stay in the stopped state.
+                // On failure the button and settings stay in the stopped state, and a file already
+                // opened is closed and unhooked.
+                Listener.UnRegisterRawData(HandleRxRaw);
+                if (logFile != null)
+                {
+                    logFile.Close();
+                }
                 logFile = null;
             }
         }
@@ -309,11 +315,10 @@ namespace PridaVia.Views.DataLog
                         // Rollover based on Local time.
 
                         DateTime now = DateTime.Now;
-                        // The picker's date part is ignored. A tick, every 1000 ms, must fall in
-                        // the chosen second.
-                        if (dateTimePickerLocalTime.Value.Hour == now.Hour &&
-                            dateTimePickerLocalTime.Value.Minute == now.Minute &&
-                            dateTimePickerLocalTime.Value.Second == now.Second)
+                        // The picker's date part is ignored. The first tick at or after today's
+                        // chosen time of day starts a new file, once, unless the file began after it.
+                        DateTime rollover = now.Date + dateTimePickerLocalTime.Value.TimeOfDay;
+                        if (logStartTime < rollover && rollover <= now)
                         {
                             StopLogging();
                             StartLogging();

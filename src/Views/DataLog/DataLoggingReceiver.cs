@@ -76,23 +76,22 @@ namespace PridaVia.Views.DataLog
                         Int64 total = Int64.Parse(tokens[1]);
                         Int64 available = Int64.Parse(tokens[2]);
                         // Percent used, by integer division: total 1000 and available 250 give 100
-                        // - 25000/1000 = 75. A total of zero throws, the catch swallows it, and
-                        // the query chain stops here.
+                        // - 25000/1000 = 75. A reply that does not parse, or a total of zero,
+                        // throws and leaves this drive's figures as they were.
                         progressBarDrives[currentQueryDriveIndex].Value = Convert.ToInt32(100 - ((available * 100) / total));
                         labelDrives[currentQueryDriveIndex].Text = ConvertSize.ToDecimalString(available) + " free of " + ConvertSize.ToDecimalString(total);
-                    }
-
-
-                    // Drive queries run one at a time. Each reply is credited to
-                    // currentQueryDriveIndex, and only then is the next drive asked, so replies
-                    // must arrive in request order.
-                    if (++currentQueryDriveIndex < comboBoxDriveLetter.Items.Count)
-                    {
-                        QueryCurrentDriveSpaceInfo();
                     }
                 }
                 catch (Exception)
                 {
+                }
+
+                // Drive queries run one at a time. Each reply is credited to
+                // currentQueryDriveIndex, and only then is the next drive asked, so replies must
+                // arrive in request order. Only the drives that have a bar and a label are asked.
+                if (++currentQueryDriveIndex < progressBarDrives.Count)
+                {
+                    QueryCurrentDriveSpaceInfo();
                 }
             }
         }

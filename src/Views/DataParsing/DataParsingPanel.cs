@@ -261,8 +261,14 @@ namespace PridaVia.Views.DataParsing
                 }
                 catch (Exception exception)
                 {
+                    // Nothing is parsed: the dump files just opened are closed and the panel stays
+                    // ready for another try.
                     MessageBox.Show(exception.Message);
-                    fileStream = null;
+                    foreach (List<NovaDumpParser> parsers in this.activeParsers.Values)
+                    {
+                        parsers.ForEach(parser => parser.UnRegister());
+                    }
+                    return null;
                 }
                 this.UpdateControls(true);
                 this.continueParsing = true;

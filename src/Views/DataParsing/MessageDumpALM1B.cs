@@ -72,9 +72,9 @@ namespace PridaVia.Views.DataParsing
         }
 
         /// <summary>
-        /// For every system whose line count has reached LinesThreshold, opens a new file named
-        /// with "_&lt;n&gt;". UnRegister closes all streams first, so only that system gets
-        /// reopened.
+        /// For every system whose line count has reached LinesThreshold, closes that system's file
+        /// and opens a new one beside it, named with "_&lt;n&gt;". The other systems' files stay
+        /// open.
         /// </summary>
         protected override void IncrementSplitFile()
         {
@@ -85,10 +85,8 @@ namespace PridaVia.Views.DataParsing
                         splitFileNumber_GPS++;
                         string path = Path.GetDirectoryName(dumpOriginalFileNameGPS);
                         string filename = Path.GetFileNameWithoutExtension(dumpOriginalFileNameGPS);
-                        // fn carries no directory, so the file is created relative to the current
-                        // working directory.
-                        string fn = filename + "_" + splitFileNumber_GPS.ToString() + ".txt";
-                        UnRegister();
+                        string fn = Path.Combine(path, filename + "_" + splitFileNumber_GPS.ToString() + ".txt");
+                        dumpStream_GPS.Close();
                         StartFile(fn,GNSSType.GPS);
                     }
                     catch (Exception ex)
@@ -104,8 +102,8 @@ namespace PridaVia.Views.DataParsing
                         splitFileNumber_GLONASS++;
                         string path = Path.GetDirectoryName(dumpOriginalFileNameGLONASS);
                         string filename = Path.GetFileNameWithoutExtension(dumpOriginalFileNameGLONASS);
-                        string fn = filename + "_" + splitFileNumber_GLONASS.ToString() + ".txt";
-                        UnRegister();
+                        string fn = Path.Combine(path, filename + "_" + splitFileNumber_GLONASS.ToString() + ".txt");
+                        dumpStream_GLONASS.Close();
                         StartFile(fn, GNSSType.GLONASS);
                     }
                     catch (Exception ex)
@@ -121,8 +119,8 @@ namespace PridaVia.Views.DataParsing
                         splitFileNumber_GALILIO++;
                         string path = Path.GetDirectoryName(dumpOriginalFileNameGALILIO);
                         string filename = Path.GetFileNameWithoutExtension(dumpOriginalFileNameGALILIO);
-                        string fn = filename + "_" + splitFileNumber_GALILIO.ToString() + ".txt";
-                        UnRegister();
+                        string fn = Path.Combine(path, filename + "_" + splitFileNumber_GALILIO.ToString() + ".txt");
+                        dumpStream_GALILIO.Close();
                         StartFile(fn, GNSSType.GALILIO);
                     }
                     catch (Exception ex)
@@ -138,8 +136,8 @@ namespace PridaVia.Views.DataParsing
                         splitFileNumber_SBAS++;
                         String path = Path.GetDirectoryName(dumpOriginalFileNameSBAS);
                         String filename = Path.GetFileNameWithoutExtension(dumpOriginalFileNameSBAS);
-                        String fn = filename + "_" + splitFileNumber_SBAS.ToString() + ".txt";
-                        UnRegister();
+                        String fn = Path.Combine(path, filename + "_" + splitFileNumber_SBAS.ToString() + ".txt");
+                        dumpStream_SBAS.Close();
                         StartFile(fn, GNSSType.SBAS);
                     }
                     catch (Exception ex)
@@ -155,8 +153,8 @@ namespace PridaVia.Views.DataParsing
                         splitFileNumber_BEIDOU++;
                         string path = Path.GetDirectoryName(dumpOriginalFileNameBEIDOU);
                         string filename = Path.GetFileNameWithoutExtension(dumpOriginalFileNameBEIDOU);
-                        string fn = filename + "_" + splitFileNumber_BEIDOU.ToString() + ".txt";
-                        UnRegister();
+                        string fn = Path.Combine(path, filename + "_" + splitFileNumber_BEIDOU.ToString() + ".txt");
+                        dumpStream_BEIDOU.Close();
                         StartFile(fn, GNSSType.BEIDOU);
                     }
                     catch (Exception ex)
@@ -276,7 +274,7 @@ namespace PridaVia.Views.DataParsing
             }
             catch (Exception)
             {
-                MessageBox.Show("Could not open file: " + filename);
+                MessageBox.Show("Could not open file: " + newFilename);
                 dumpStream = null;
             }
 

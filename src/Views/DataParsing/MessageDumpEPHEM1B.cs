@@ -92,9 +92,9 @@ namespace PridaVia.Views.DataParsing
         }
 
         /// <summary>
-        /// For every system whose line count has reached LinesThreshold, opens a new numbered file,
-        /// for example "X_EPHEM1B_GPS_1.txt". UnRegister closes all five streams, so only the
-        /// system passed to StartFile gets reopened.
+        /// For every system whose line count has reached LinesThreshold, closes that system's file
+        /// and opens a new numbered one beside it, for example "X_EPHEM1B_GPS_1.txt". The other
+        /// systems' files stay open.
         /// </summary>
         protected override void IncrementSplitFile()
         {
@@ -105,10 +105,8 @@ namespace PridaVia.Views.DataParsing
                         splitFileNumber_GPS++;
                         string path = Path.GetDirectoryName(dumpOriginalFileNameGPS);
                         string filename = Path.GetFileNameWithoutExtension(dumpOriginalFileNameGPS);
-                        // fn carries no directory, so StartFile resolves it against the current
-                        // working directory and not the directory of the original file.
-                        string fn = filename + "_" + splitFileNumber_GPS.ToString() + ".txt";
-                        UnRegister();
+                        string fn = Path.Combine(path, filename + "_" + splitFileNumber_GPS.ToString() + ".txt");
+                        dumpStream_GPS.Close();
                         StartFile(fn,GNSSType.GPS);
                     }
                     catch (Exception ex)
@@ -126,8 +124,8 @@ namespace PridaVia.Views.DataParsing
                         splitFileNumber_GLONASS++;
                         string path = Path.GetDirectoryName(dumpOriginalFileNameGLONASS);
                         string filename = Path.GetFileNameWithoutExtension(dumpOriginalFileNameGLONASS);
-                        string fn = filename + "_" + splitFileNumber_GLONASS.ToString() + ".txt";
-                        UnRegister();
+                        string fn = Path.Combine(path, filename + "_" + splitFileNumber_GLONASS.ToString() + ".txt");
+                        dumpStream_GLONASS.Close();
                         StartFile(fn, GNSSType.GLONASS);
                     }
                     catch (Exception ex)
@@ -143,8 +141,8 @@ namespace PridaVia.Views.DataParsing
                         splitFileNumber_GALILIO++;
                         string path = Path.GetDirectoryName(dumpOriginalFileNameGALILIO);
                         string filename = Path.GetFileNameWithoutExtension(dumpOriginalFileNameGALILIO);
-                        string fn = filename + "_" + splitFileNumber_GALILIO.ToString() + ".txt";
-                        UnRegister();
+                        string fn = Path.Combine(path, filename + "_" + splitFileNumber_GALILIO.ToString() + ".txt");
+                        dumpStream_GALILIO.Close();
                         StartFile(fn, GNSSType.GALILIO);
                     }
                     catch (Exception ex)
@@ -160,8 +158,8 @@ namespace PridaVia.Views.DataParsing
                         splitFileNumber_SBAS++;
                         String path = Path.GetDirectoryName(dumpOriginalFileNameSBAS);
                         String filename = Path.GetFileNameWithoutExtension(dumpOriginalFileNameSBAS);
-                        String fn = filename + "_" + splitFileNumber_SBAS.ToString() + ".txt";
-                        UnRegister();
+                        String fn = Path.Combine(path, filename + "_" + splitFileNumber_SBAS.ToString() + ".txt");
+                        dumpStream_SBAS.Close();
                         StartFile(fn, GNSSType.SBAS);
                     }
                     catch (Exception ex)
@@ -177,8 +175,8 @@ namespace PridaVia.Views.DataParsing
                         splitFileNumber_BEIDOU++;
                         string path = Path.GetDirectoryName(dumpOriginalFileNameBEIDOU);
                         string filename = Path.GetFileNameWithoutExtension(dumpOriginalFileNameBEIDOU);
-                        string fn = filename + "_" + splitFileNumber_BEIDOU.ToString() + ".txt";
-                        UnRegister();
+                        string fn = Path.Combine(path, filename + "_" + splitFileNumber_BEIDOU.ToString() + ".txt");
+                        dumpStream_BEIDOU.Close();
                         StartFile(fn, GNSSType.BEIDOU);
                     }
                     catch (Exception ex)
@@ -304,7 +302,7 @@ namespace PridaVia.Views.DataParsing
             {
                 // On failure the stream is set to null and false is returned. The caller ignores
                 // the result.
-                MessageBox.Show("Could not open file: " + filename);
+                MessageBox.Show("Could not open file: " + newFilename);
                 dumpStream = null;
             }
 

@@ -173,7 +173,7 @@ namespace PridaVia.Views.DataParsing
             }
             catch (Exception)
             {
-                MessageBox.Show("Could not open file: " + filename);
+                MessageBox.Show("Could not open file: " + actualFilename);
                 dumpStream = null;
             }
             // False when the file could not be opened, after the user has been told.

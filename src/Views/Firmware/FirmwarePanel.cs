@@ -336,6 +336,10 @@ namespace PridaVia.Views.Firmware
                     StateVersion(evt);
                     break;
 
+                case eState.NovaWaitBaud:
+                    StateChangeBaud(evt);
+                    break;
+
                 case eState.NovaWaitPingBaud:
                     StatePingAfterBaud(evt);
                     break;
@@ -769,7 +773,7 @@ namespace PridaVia.Views.Firmware
                     {
                         LoadErrorAndTerminate("No reply when erasing");
                     }
-                    else if (stateStartTimer.Elapsed.TotalSeconds > 0 && stateStartTimer.Elapsed.TotalSeconds % 5 == 0)
+                    else if (stateStartTimer.Elapsed.TotalSeconds >= 5 && (int)stateStartTimer.Elapsed.TotalSeconds % 5 == 0)
                     {
                         AddEventLine("WARNING: Missed working msg (wait erase)");
                     }
@@ -821,7 +825,7 @@ namespace PridaVia.Views.Firmware
                     {
                         LoadErrorAndTerminate("No reply when writing");
                     }
-                    else if (stateStartTimer.Elapsed.TotalSeconds > 0 && stateStartTimer.Elapsed.TotalSeconds % 5 == 0)
+                    else if (stateStartTimer.Elapsed.TotalSeconds >= 5 && (int)stateStartTimer.Elapsed.TotalSeconds % 5 == 0)
                     {
                         AddEventLine("WARNING: Missed working msg (wait write)");
                     }
@@ -1015,9 +1019,10 @@ namespace PridaVia.Views.Firmware
                     break;
 
                 case eEvent.TIMER:
+                    // A cancel ends the whole load, so no queued file is started.
                     if (stateStartTimer.Elapsed.TotalSeconds > 2)
                     {
-                        LoadErrorAndTerminate("No reply when resetting");
+                        AddEventLine("Error: No reply when resetting");
                         StopLoadingAndCleanup(false);
                     }
                     break;
@@ -1191,9 +1196,16 @@ namespace PridaVia.Views.Firmware
         private bool StartLoadingFirmware(ListViewItem itemInfo)
         {
             currentFirmwareItem = itemInfo;
-            // If the file no longer exists, the StreamReader constructor throws rather than
-            // returning null.
-            inputHexFile = new StreamReader(currentFirmwareItem.SubItems[4].Text);
+            // A file that can no longer be opened leaves inputHexFile null, which
+            // ProcessSrecFile reports.
+            try
+            {
+                inputHexFile = new StreamReader(currentFirmwareItem.SubItems[4].Text);
+            }
+            catch (Exception)
+            {
+                inputHexFile = null;
+            }
 
             progressBarLoader.Value = 0;
             dataCount = 0;
@@ -1224,14 +1236,15 @@ namespace PridaVia.Views.Firmware
 
         private bool ProcessSrecFile()
         {
+            // A failure is only logged here: the caller fails this file and goes on to the next.
             if (inputHexFile == null)
             {
-                LoadErrorAndTerminate("Could not open file.");
+                AddEventLine("Error: Could not open file.");
                 return false;
             }
             else if (!cSrec.Scan(inputHexFile))
             {
-                LoadErrorAndTerminate("Could not read file.");
+                AddEventLine("Error: Could not read file.");
                 return false;
             }
 
@@ -1299,6 +1312,9 @@ namespace PridaVia.Views.Firmware
             StopTimer();
             progressBarLoader.Value = 0;
             dataCount = 0;
+            // No load runs now, so a later reply, such as the ping the panel sends when shown,
+            // finds no state waiting for it.
+            state = eState.NovaStateNone;
         }
 
 

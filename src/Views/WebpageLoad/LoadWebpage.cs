@@ -126,12 +126,13 @@ namespace PridaVia.Views.WebpageLoad {
             try {
                 // Exact, case-sensitive match on the last path segment, so "nct" or a path ending
                 // in a backslash (empty name) is rejected.
-                if (System.IO.Path.GetFileName(FilepathtextBox.Text) != "NCT") {
+                if (System.IO.Path.GetFileName(FilepathtextBox.Text) != "NCT" && System.IO.Path.GetFileName(FilepathtextBox.Text) != "OEM") {
                     System.Windows.Forms.MessageBox.Show("Please specify either NCT or OEM directory!", "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 } else {
-                    // ShowDialog blocks until the load dialog closes.
-                    WebpageProgressDlg dlg = new WebpageProgressDlg(FilepathtextBox.Text) { StartPosition = System.Windows.Forms.FormStartPosition.CenterParent };
-                    dlg.ShowDialog();
+                    // ShowDialog blocks until the load dialog closes, which is then freed.
+                    using (WebpageProgressDlg dlg = new WebpageProgressDlg(FilepathtextBox.Text) { StartPosition = System.Windows.Forms.FormStartPosition.CenterParent }) {
+                        dlg.ShowDialog();
+                    }
                 }
             } catch (System.Net.WebException) {
                 System.Windows.Forms.MessageBox.Show("Webpage Loaded Failed..", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);

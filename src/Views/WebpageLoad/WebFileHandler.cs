@@ -75,11 +75,6 @@ namespace PridaVia.Views.WebpageLoad
                 lastError = "Unable to open " + current.name + ": " + e.Message;
                 return WebRet.WebFileOpenError;
             }
-            if (current.content.Length == 0)
-            {
-                lastError = current.name + " holds no data";
-                return WebRet.WebFileNoData;
-            }
             if (current.content.Length > maxFileSize)
             {
                 lastError = current.name + " is too big for the unit";

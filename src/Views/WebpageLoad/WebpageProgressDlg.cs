@@ -98,8 +98,9 @@ namespace PridaVia.Views.WebpageLoad
             switch (m_eState)
             {
                 case eNovaState.NovaStateNone:
+                    // No load runs, so the timer stays stopped.
                     OneSecTimer.Stop();
-                    break;
+                    return;
 
 
                 case eNovaState.NovaWaitPing:
@@ -162,7 +163,7 @@ namespace PridaVia.Views.WebpageLoad
                             ++m_nRetryCount;
                             AddEventLine("Sent NOVA data: retry");
 
-                            Manager.SendCommand(System.Text.Encoding.Default.GetString(m_tLastSentData.data.Take(m_tLastSentData.len).ToArray()));
+                            Manager.SendData(m_tLastSentData.data.Take(m_tLastSentData.len).ToArray());
                         }
                     }
 
@@ -215,11 +216,12 @@ namespace PridaVia.Views.WebpageLoad
                     }
                     break;
                 case eNovaState.NovaWaitPingRestart:
-                    if (ttCurTime.Seconds > uiTimerExpiryTargetForPING_RESTART + timeToWaitUntilPingForRestart)
+                    // This wait outlasts a minute, so it counts whole seconds.
+                    if (ttCurTime.TotalSeconds > uiTimerExpiryTargetForPING_RESTART + timeToWaitUntilPingForRestart)
                     {
                         LoadError("Timeout waiting for ping response from Receiver", true);
                     }
-                    else if (ttCurTime.Seconds > timeToWaitUntilPingForRestart)
+                    else if (ttCurTime.TotalSeconds > timeToWaitUntilPingForRestart)
                     {
                         SendPingPort();
                     }
@@ -390,7 +392,8 @@ namespace PridaVia.Views.WebpageLoad
                                     //start the file over
                                     AddEventLine("CRC Failed, Resend File");
                                     // Rewinds the current file so the setup sent next starts it
-                                    // from its first byte.
+                                    // from its first byte; the progress goes back with it.
+                                    LoadProgressBar.Value -= (int)m_cWebFile.GetCurrentFile().index;
                                     m_cWebFile.InitCurrentFileIndex();
                                     SetState(eNovaState.NovaWaitSetup);                                    
                                 }
@@ -521,6 +524,7 @@ namespace PridaVia.Views.WebpageLoad
         {
             // After this no more replies reach the handlers, and the state machine rests in None.
             Listener.UnRegister("WEBLOADB", this.HandleWebloadbRx);
+            Listener.UnRegister("PING", this.HandlePingRx);
             Listener.UnRegister("PIOPING", this.HandlePioPingRx);            
             SetState(eNovaState.NovaStateNone);
         }
@@ -555,9 +559,9 @@ namespace PridaVia.Views.WebpageLoad
             respend = version > 0 ? Common.Stuff.StuffU32(count, buffer, respend) : Common.Stuff.StuffU16((UInt16)count, buffer, respend);
             respend = Common.Stuff.StuffU32(0, buffer, respend);
 
-            // Payload bytes are appended only for a nonzero count, each payload followed by a 0
-            // terminator.
-            if (count > 0)
+            // Payload bytes are appended only for a nonzero count, or for a setup, whose count is
+            // the file size and may be 0; each payload is followed by a 0 terminator.
+            if (count > 0 || m_eState == eNovaState.NovaWaitSetup)
             {
                 if (m_eState == eNovaState.NovaWaitSetup)
                 {
@@ -646,7 +650,7 @@ namespace PridaVia.Views.WebpageLoad
             {
                 SendWEBLOADB(0x05, 1, Length, Buffer);
 
-                LoadProgressBar.Value += (Buffer != null) ? Buffer.Length : 0;
+                LoadProgressBar.Value += (int)Length;
                 curr_activity.Text = "Downloading file: " + m_cWebFile.GetCurrentFile().name + " (" + m_cWebFile.GetCurrentFile().index + "/" +
                     m_cWebFile.GetCurrentFile().size + ") Bytes";
             }
@@ -762,7 +766,7 @@ namespace PridaVia.Views.WebpageLoad
         public void SendPingPort()
         {
             Manager.SendCommand("[PIOPING]\r\n");
-            AddEventLine("Sent Ping to unit " + (restartPingCounter++) + "/" + uiTimerExpiryTargetForPING_RESTART);
+            AddEventLine("Sent Ping to unit " + restartPingCounter + "/" + uiTimerExpiryTargetForPING_RESTART);
             curr_activity.Text = "Sent Ping to unit " + (restartPingCounter++) + "/" + uiTimerExpiryTargetForPING_RESTART;
         }
         
