@@ -126,7 +126,8 @@ namespace PridaVia.Views.WebpageLoad {
             try {
                 // Exact, case-sensitive match on the last path segment, so "nct" or a path ending
                 // in a backslash (empty name) is rejected.
-                if (System.IO.Path.GetFileName(FilepathtextBox.Text) != "NCT" && System.IO.Path.GetFileName(FilepathtextBox.Text) != "OEM") {
+                string folder = System.IO.Path.GetFileName(FilepathtextBox.Text);
+                if (folder != "NCT" && folder != "OEM") {
                     System.Windows.Forms.MessageBox.Show("Please specify either NCT or OEM directory!", "", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                 } else {
                     // ShowDialog blocks until the load dialog closes, which is then freed.
