@@ -20,14 +20,14 @@ namespace PridaVia.Data
 
         public static bool IPv4Validate(string ipaddr)
         {
-            bool flag = false;
+            bool valid = false;
             if (ipaddr != null)
             {
                 Regex rgx = new Regex(@"^((25[0-5]|2[0-4]\d|1\d{1,2}|\d{1,2})\.){3}(25[0-5]|2[0-4]\d|1\d{1,2}|\d{1,2})$");
                 if (rgx.Match(ipaddr).Success)
-                    flag = true;
+                    valid = true;
             }
-            return flag;
+            return valid;
         }
 
         public void MakeDir(string dirname)

@@ -17,7 +17,7 @@ namespace PridaVia.Data.Device {
         }
 
         public bool Connect(string host, int port) {
-            bool p = false;
+            bool connected = false;
             try {
                 // Waits at most one second for the connect. On timeout, Disconnect closes this
                 // client and builds a fresh one, so Connected then reports false. A finished
@@ -30,20 +30,20 @@ namespace PridaVia.Data.Device {
                     connect.AsyncWaitHandle.Close();
                     this.tcp.EndConnect(connect);
                 }
-                p = this.tcp.Connected;
+                connected = this.tcp.Connected;
             }
             catch (Exception) {
             }
-            return p;
+            return connected;
         }
         public bool IsConnected() {
-            bool p = false;
+            bool connected = false;
             try {
-                p = this.tcp != null && this.tcp.Connected;
+                connected = this.tcp != null && this.tcp.Connected;
             }
             catch (Exception) {
             }
-            return p;
+            return connected;
         }
 
         public void Disconnect() {
@@ -82,17 +82,17 @@ namespace PridaVia.Data.Device {
         }
 
         public byte[] Read() {
-            byte[] p = null;
+            byte[] data = null;
             try {
                 if (IsConnected() && this.tcp.Available > 0) {
                     // Returns null, not an empty array, when disconnected or nothing is waiting.
-                    p = new byte[this.tcp.Available];
-                    this.tcp.GetStream().Read(p, 0, p.Length);
+                    data = new byte[this.tcp.Available];
+                    this.tcp.GetStream().Read(data, 0, data.Length);
                 }
             }
             catch (Exception) {
             }
-            return p;
+            return data;
         }
     }
 }

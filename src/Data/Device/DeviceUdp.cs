@@ -21,7 +21,7 @@ namespace PridaVia.Data.Device {
         private void Init() {
             // Port 0 lets the OS pick a free local port, so the stored local address ends up as
             // "address:port" of that socket.
-            udp = new UdpClient(Convert.ToInt32(0));
+            udp = new UdpClient(0);
             // Zero means receives block with no timeout, so reads check Available first rather
             // than waiting.
             udp.Client.ReceiveTimeout = 0;
@@ -29,8 +29,6 @@ namespace PridaVia.Data.Device {
             m_strIPAddressLocal = localEP.Address.ToString();
             m_strIPPortLocal = localEP.Port.ToString();
             m_strIPAddressLocal = m_strIPAddressLocal + ":" + m_strIPPortLocal;
-            IPAddress ipAddress = localEP.Address;
-            byte[] ipBytes = ipAddress.GetAddressBytes();
         }
 
         public bool Connect(string host, int port) {
@@ -67,8 +65,7 @@ namespace PridaVia.Data.Device {
         }
 
         public bool ScanForDevices(string host, int port) {
-            bool bReturn = true;
-            return bReturn;
+            return true;
         }
 
         public bool IsConnected() {
