@@ -17,27 +17,27 @@ namespace PridaVia.Data
     {
         private WebBrowser web;
         private Engine engine;
-        private string html;
+        private string script;
 
         /// <summary>
         /// The constructor for the binary parser. 
         /// 
-        /// Initializes an invisible web browser with generated html containing our mpon and our JavaScript code. 
+        /// Initializes an invisible web browser and the generated script containing our JavaScript code. 
         /// </summary>
         public BinaryParser()
         {
-            // html contains generated html script elements for our embedded mpon and javascript files
-            html = "";
+            // script holds our embedded javascript files and the generated calls
+            script = "";
             var properties = typeof(Properties.Resources).GetProperties(System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public);
 
-            // for each of our properties that is a string (javascript file), append it to our html file
+            // for each of our properties that is a string (javascript file), append it to our script
             foreach (var prop in properties)
             {
                 // Only string resources are treated as script text; other resource types are
                 // skipped.
                 if (prop.PropertyType.FullName == "System.String")
                 {
-                    html = html + (string)prop.GetValue(null, null) + "\n";
+                    script = script + (string)prop.GetValue(null, null) + "\n";
                 }
             }
            
@@ -59,7 +59,7 @@ namespace PridaVia.Data
             // and stops at the first whose update(msg) returns true, so table order decides which
             // object claims a message. It returns "" unless that object matched, dumpId was given
             // and it defines generateDumpString.
-            html += callCreationString + "function update(msg, dumpId) {\n  var ret = \"\";\n" + callUpdateString + "  return ret;\n}\n";
+            script += callCreationString + "function update(msg, dumpId) {\n  var ret = \"\";\n" + callUpdateString + "  return ret;\n}\n";
             web = new System.Windows.Forms.WebBrowser();
             web.AllowWebBrowserDrop = false;
             web.IsWebBrowserContextMenuEnabled = false;
@@ -132,7 +132,7 @@ namespace PridaVia.Data
         {
             engine = new Engine();
             // As the browser did, a script error is not reported; the script stops there.
-            try { engine.Execute(html); } catch (Exception) { }
+            try { engine.Execute(script); } catch (Exception) { }
         }
     }
 }
