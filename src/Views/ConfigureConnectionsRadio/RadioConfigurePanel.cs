@@ -20,7 +20,7 @@ namespace PridaVia.Views.ConfigureConnectionsRadio
         private const double txFreqLowerLimit = 403.0, txFreqUpperLimit = 473.0;
         /// <summary>
         /// Network ID ranges depend on the protocol: 0 to 4090 for Satel 3AS and 0 to 255 for
-        /// Pacific Crest. The 255 value also caps the fade colour in actionTimer_Tick.
+        /// Pacific Crest.
         /// </summary>
         private const int networkIdLowerLimit = 0, networkIdSatelUpperLimit = 4090, networkIdPacCrestUpperLimit = 255;
 
@@ -148,7 +148,7 @@ namespace PridaVia.Views.ConfigureConnectionsRadio
 
                     // Index 8 holds the protocol number. A non-numeric value leaves the label
                     // empty, and a failing lookup shows the error text instead.
-                    try { int indexValue; string engineValue = ""; if (Int32.TryParse(cmd.Args[8], out indexValue)) { engineValue = radioControl.GetEnumDescriptionFromValue(indexValue); } labelProtocolOptionCurrent.Text = engineValue; }
+                    try { int indexValue; string protocolDescription = ""; if (Int32.TryParse(cmd.Args[8], out indexValue)) { protocolDescription = radioControl.GetEnumDescriptionFromValue(indexValue); } labelProtocolOptionCurrent.Text = protocolDescription; }
                     catch { labelProtocolOptionCurrent.Text = "Error: Unable to determine Protocol Option"; DisplayActions.UpdateActionMessage("Unexpected Error: Unable to determine Protocol Option.", ref labelFadingStatusUpdate, ref actionTimer, false); }
                 }
             }
@@ -164,7 +164,7 @@ namespace PridaVia.Views.ConfigureConnectionsRadio
             {
                 // Any first field without "ON" blanks the whole update table rather than filling
                 // it.
-                bool initializeRadioPanelToOff = !cmd.Args[0].ToString().ToUpper().Contains("ON");
+                bool initializeRadioPanelToOff = !cmd.Args[0].ToUpper().Contains("ON");
                 if (initializeRadioPanelToOff) { radioControl.InitRadioData(tableLayoutPanelRadioConfigure, "Update", ""); }
                 else
                 {
@@ -172,7 +172,7 @@ namespace PridaVia.Views.ConfigureConnectionsRadio
                     comboBoxTxPowerUpdate.Text = cmd.Args[2];
 
                     // Translating Value into Text for Configure ComboBox
-                    try { int indexValue; string engineValue = ""; if (Int32.TryParse(cmd.Args[6], out indexValue)) { engineValue = radioControl.GetEnumDescriptionFromValue(indexValue); } comboBoxProtocolOptionUpdate.Text = engineValue; }
+                    try { int indexValue; string protocolDescription = ""; if (Int32.TryParse(cmd.Args[6], out indexValue)) { protocolDescription = radioControl.GetEnumDescriptionFromValue(indexValue); } comboBoxProtocolOptionUpdate.Text = protocolDescription; }
                     catch { comboBoxProtocolOptionUpdate.Text = ""; DisplayActions.UpdateActionMessage("Unexpected Error: Unable to determine Protocol Option.", ref labelFadingStatusUpdate, ref actionTimer, false); }
 
                     // Set after the protocol option, because selecting a protocol clears this box;
@@ -202,12 +202,12 @@ namespace PridaVia.Views.ConfigureConnectionsRadio
             private void comboBoxUpdate_SelectedIndexChanged(object sender, EventArgs e) {
                 if (sender.GetType() == typeof(ComboBox)) { 
                     ComboBox cb = (ComboBox)sender;
-                    bool ncSelected = false;
+                    bool isSelected = false;
                     string selection;
                     // A blank or missing selection, such as index -1, marks the field invalid.
-                    if (cb.SelectedIndex >= 0 && cb.SelectedItem != null) { selection = cb.SelectedItem.ToString(); ncSelected = !selection.Equals("") ? true : false; }
+                    if (cb.SelectedIndex >= 0 && cb.SelectedItem != null) { selection = cb.SelectedItem.ToString(); isSelected = !selection.Equals(""); }
                     string name = cb.Name.Replace("comboBox", "").Replace("Update", "");
-                    UpdateIndividualValidity(name, ncSelected);
+                    UpdateIndividualValidity(name, isSelected);
                 }
             }
 
@@ -311,7 +311,7 @@ namespace PridaVia.Views.ConfigureConnectionsRadio
                 // channel range. Starting from black, reaching a red of 240 takes 24 ticks, about
                 // 4.8 seconds at the 200 ms interval.
                 RGB = currentColor.R + 10;
-                if (RGB <= networkIdPacCrestUpperLimit)
+                if (RGB <= 255)
                 { labelFadingStatusUpdate.ForeColor = Color.FromArgb(RGB, RGB, RGB); }
                 // Once the label matches the background's red, the fade ends and the fixed warning
                 // replaces the message in black.
