@@ -94,7 +94,7 @@ namespace PridaVia.Views.ConfigureConnectionsSerial
                         // The last dictionary entry is "Mode", so only the label whose name
                         // contains "Mode" and "Current" plus the port receives the mode.
                         int labelIndex = SerialConfigDictionary.Count - 1;
-                        if (c.Name.Contains(SerialConfigDictionary.ElementAt(labelIndex).Key.ToString()))
+                        if (c.Name.Contains(SerialConfigDictionary.ElementAt(labelIndex).Key))
                         {
                             c.Text = cmd.Args[0].Trim();
                         }
@@ -124,7 +124,7 @@ namespace PridaVia.Views.ConfigureConnectionsSerial
                         {
                             // Matching uses Contains, so a key that is a substring of another
                             // label name would also be written.
-                            if (c.Name.Contains(SerialConfigDictionary.ElementAt(i).Key.ToString()))
+                            if (c.Name.Contains(SerialConfigDictionary.ElementAt(i).Key))
                             {
                                 c.Text = cmd.Args[i].Trim(); // trim excess newline characters
                             }
