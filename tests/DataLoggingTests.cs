@@ -118,7 +118,7 @@ namespace PridaVia.Tests
             {
                 receiver.Connect();
                 DataLoggingReceiver panel = Show<DataLoggingReceiver>();
-                App.Click(panel, "button1");
+                App.Click(panel, "buttonRefreshDriveSpace");
                 Assert.True(App.WaitFor(() => App.Text(panel, "labelDriveInfoA") == "238.42 MB free of 953.67 MB"), App.Text(panel, "labelDriveInfoA"));
                 Assert.True(App.WaitFor(() => App.Text(panel, "labelDriveInfoB") == "Not Available....."));
                 Assert.True(App.WaitFor(() => App.Text(panel, "labelDriveInfoC") == "6.98 GB free of 7.45 GB"));

@@ -33,7 +33,7 @@ namespace PridaVia.Views.DataLog
             this.progressBarA = new System.Windows.Forms.ProgressBar();
             this.labelA = new System.Windows.Forms.Label();
             this.groupBoxDriveSpace = new System.Windows.Forms.GroupBox();
-            this.button1 = new System.Windows.Forms.Button();
+            this.buttonRefreshDriveSpace = new System.Windows.Forms.Button();
             this.labelDriveInfoC = new System.Windows.Forms.Label();
             this.labelC = new System.Windows.Forms.Label();
             this.progressBarC = new System.Windows.Forms.ProgressBar();
@@ -224,7 +224,7 @@ namespace PridaVia.Views.DataLog
             // 
             // groupBoxDriveSpace
             // 
-            this.groupBoxDriveSpace.Controls.Add(this.button1);
+            this.groupBoxDriveSpace.Controls.Add(this.buttonRefreshDriveSpace);
             this.groupBoxDriveSpace.Controls.Add(this.labelDriveInfoC);
             this.groupBoxDriveSpace.Controls.Add(this.labelC);
             this.groupBoxDriveSpace.Controls.Add(this.progressBarC);
@@ -241,19 +241,19 @@ namespace PridaVia.Views.DataLog
             this.groupBoxDriveSpace.TabStop = false;
             this.groupBoxDriveSpace.Text = "Drive Space";
             // 
-            // button1
+            // buttonRefreshDriveSpace
             // 
-            this.button1.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.button1.BackColor = System.Drawing.Color.Transparent;
-            this.button1.FlatAppearance.BorderSize = 0;
-            this.button1.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button1.Image = global::PridaVia.Properties.Resources.Refresh;
-            this.button1.Location = new System.Drawing.Point(208, 8);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(24, 13);
-            this.button1.TabIndex = 20;
-            this.button1.UseVisualStyleBackColor = false;
-            this.button1.Click += new System.EventHandler(this.buttonRefreshDriveSpace_Click);
+            this.buttonRefreshDriveSpace.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.buttonRefreshDriveSpace.BackColor = System.Drawing.Color.Transparent;
+            this.buttonRefreshDriveSpace.FlatAppearance.BorderSize = 0;
+            this.buttonRefreshDriveSpace.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonRefreshDriveSpace.Image = global::PridaVia.Properties.Resources.Refresh;
+            this.buttonRefreshDriveSpace.Location = new System.Drawing.Point(208, 8);
+            this.buttonRefreshDriveSpace.Name = "buttonRefreshDriveSpace";
+            this.buttonRefreshDriveSpace.Size = new System.Drawing.Size(24, 13);
+            this.buttonRefreshDriveSpace.TabIndex = 20;
+            this.buttonRefreshDriveSpace.UseVisualStyleBackColor = false;
+            this.buttonRefreshDriveSpace.Click += new System.EventHandler(this.buttonRefreshDriveSpace_Click);
             // 
             // labelDriveInfoC
             // 
@@ -422,7 +422,7 @@ namespace PridaVia.Views.DataLog
         private System.Windows.Forms.DateTimePicker dateTimePickerTimeout;
         private System.Windows.Forms.Panel panelScheduleMessages;
         private System.Windows.Forms.Button buttonRefreshSettings;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button buttonRefreshDriveSpace;
         private System.Windows.Forms.CheckBox checkBoxAutoStart;
     }
 }
