@@ -99,8 +99,7 @@ namespace PridaVia.Views.DataLog
             {
                 // The GPS branch uses the last valid PVT1B time, which stays default(DateTime)
                 // until one arrives.
-                DateTime time = radioButtonGpsTime.Checked ? lastPvtTime : DateTime.Now;
-                return time;
+                return radioButtonGpsTime.Checked ? lastPvtTime : DateTime.Now;
             }
         }
 

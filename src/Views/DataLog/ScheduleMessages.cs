@@ -37,8 +37,8 @@ namespace PridaVia.Views.DataLog
         {
             // Name, mode and interval are left empty so the receiver lists what is scheduled on
             // this port.
-            string serialPortConfig = "[OUTPUT],,," + PortName;
-            Manager.SendCommand(serialPortConfig);
+            string outputQuery = "[OUTPUT],,," + PortName;
+            Manager.SendCommand(outputQuery);
 
             // The list is emptied here and rebuilt from the OUTPUT replies that follow.
             this.listViewMessages.Items.Clear();
