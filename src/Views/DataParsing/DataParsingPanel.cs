@@ -136,13 +136,13 @@ namespace PridaVia.Views.DataParsing
             this.GetDumpString_Del_NAVCONFIG1B = new GetDumpStringDelegate(DataParsingPanel.NAVCONFIG1BGetDumpString);
             // Header lines handed to the single-file dump for each message type, with fields
             // separated by tabs.
-            string str = "%RTKSTATUS1B: gps_week\tgps_secs\ttime_quality\tNavStatus\tPosSolMode\tdGPSMode\tRefStnID\tNumSatTrackBase\tNumSatTrackRover\tNumUsedL1\tNumUsedL2\tSearchFlag\tSearchDuration\tGPSL1AMB\tGPSL2AMB\tGPSWLAMB\tBaseN\tBaseE\tBaseU\tCorrAge\tGLNL1AMB\tGLNL2AMB\tGLNWLAMB\tWASL1AMB\tWASL2AMB\tWASWLAMB";
-            string str1 = "%MBRTK1B: Week\tTimeSec\tTimeSec_dT\tTimeConfidence\tTow(sec)\tBaseID\tNav valid\t3D\tRTK Mode\tNav Mode\tAmb Fixed\tHeading(deg)\tHeading RMS(deg)\tBaseline dN(m)\tBaseline dE(m)\tBaseline dU(m)\tRMS North(mm)\tRMS East(mm)\tRMS Up(mm)\tVel North(m/sec)\tVel East(m/sec)\tVel Up(m/sec)\tRTK Latercy(ms)\tBase dP Latercy(ms)";
-            string str2 = "%NAVCONFIG1B: gps_week\tgps_secs\ttime_quality\tmode_2D\t_2D_manual_ht\tvalid_input_2d_ht\tndif_iono_enable\tndif_tropo_enable\tpdop_limit\tmin_no_of_sv\telev_mask_deg\tdGPS_In_enabled\tdGPS_In_tropo_enable\treject_non_dGPS_Nav_mode\tdGPS_In_no_Tgd\tdGPS_dual_nav_enabled\tdgpsSrc_noRTCM_Code\tdgpsSrc_noRTCM_RTK\tdgpsSrc_noSF\tdgpsSrc_noWAAS\tdgpsSrc_noCMR\tdgpsSrc_noRTK\tdgpsSrc_noRTK_SF\tdgps_RTCM_Code_max_age_sec\tdgps_SF_max_age_sec\tdgps_WAAS_max_age_sec\tdgps_RTK_max_age_sec\tnoRTKnav\tca_code_smoothing_period\tiono_free_smoothing_period\tRTK_Fix_Enable\tRTK_Srch_elev_mask_deg\tRTK_Nav_elev_mask_deg\tL1PNav_elev_mask_deg\tRTK_In_max_age\tbase_options_site_id\tbase_options_baseRTK\tbase_options_baseDGPS\tbase_options_elev_mask_deg\tbase_options_dynamic\tbase_options_RtcmNoTgd\tbase_options_eRtkSourceType\tbase_options_eDGpsType\tbase_options_rtcm3_bGPSOn\tbase_options_rtcm3_bGlonassOn\tbase_options_rtcm3_bGalileoOn\tbase_options_rtcm3_bHeightOn\tbPdFilter\tdisableL1FallBack\trmsThresholdL1FallBack\tbCalculateNMEAGBS\tbVelocitySmooth\tuseAdjustHt\tantennaAdjust\tset_enable\tdwRtkDynamic\tphaseFilterOption_dwPosModel\tphaseFilterOption_bSFStaticSite\tphaseFilterOption_bSFOptionEnable\tphaseFilterOption_bUsedAvgCodePhase\tphaseFilterOption_bSFReportAllSats\tphaseFilterOption_bSFDualOnly\trtkNavOption_dwPosModel\trtkNavOption_bTimeSynchronized\trtkNavOption_dwMultipath\tNUM_NAV_MODES\tnum_mode_precedence\tNavModes...\tmode_precedences...\n";
+            string rtkStatusTitle = "%RTKSTATUS1B: gps_week\tgps_secs\ttime_quality\tNavStatus\tPosSolMode\tdGPSMode\tRefStnID\tNumSatTrackBase\tNumSatTrackRover\tNumUsedL1\tNumUsedL2\tSearchFlag\tSearchDuration\tGPSL1AMB\tGPSL2AMB\tGPSWLAMB\tBaseN\tBaseE\tBaseU\tCorrAge\tGLNL1AMB\tGLNL2AMB\tGLNWLAMB\tWASL1AMB\tWASL2AMB\tWASWLAMB";
+            string mbRtkTitle = "%MBRTK1B: Week\tTimeSec\tTimeSec_dT\tTimeConfidence\tTow(sec)\tBaseID\tNav valid\t3D\tRTK Mode\tNav Mode\tAmb Fixed\tHeading(deg)\tHeading RMS(deg)\tBaseline dN(m)\tBaseline dE(m)\tBaseline dU(m)\tRMS North(mm)\tRMS East(mm)\tRMS Up(mm)\tVel North(m/sec)\tVel East(m/sec)\tVel Up(m/sec)\tRTK Latercy(ms)\tBase dP Latercy(ms)";
+            string navConfigTitle = "%NAVCONFIG1B: gps_week\tgps_secs\ttime_quality\tmode_2D\t_2D_manual_ht\tvalid_input_2d_ht\tndif_iono_enable\tndif_tropo_enable\tpdop_limit\tmin_no_of_sv\telev_mask_deg\tdGPS_In_enabled\tdGPS_In_tropo_enable\treject_non_dGPS_Nav_mode\tdGPS_In_no_Tgd\tdGPS_dual_nav_enabled\tdgpsSrc_noRTCM_Code\tdgpsSrc_noRTCM_RTK\tdgpsSrc_noSF\tdgpsSrc_noWAAS\tdgpsSrc_noCMR\tdgpsSrc_noRTK\tdgpsSrc_noRTK_SF\tdgps_RTCM_Code_max_age_sec\tdgps_SF_max_age_sec\tdgps_WAAS_max_age_sec\tdgps_RTK_max_age_sec\tnoRTKnav\tca_code_smoothing_period\tiono_free_smoothing_period\tRTK_Fix_Enable\tRTK_Srch_elev_mask_deg\tRTK_Nav_elev_mask_deg\tL1PNav_elev_mask_deg\tRTK_In_max_age\tbase_options_site_id\tbase_options_baseRTK\tbase_options_baseDGPS\tbase_options_elev_mask_deg\tbase_options_dynamic\tbase_options_RtcmNoTgd\tbase_options_eRtkSourceType\tbase_options_eDGpsType\tbase_options_rtcm3_bGPSOn\tbase_options_rtcm3_bGlonassOn\tbase_options_rtcm3_bGalileoOn\tbase_options_rtcm3_bHeightOn\tbPdFilter\tdisableL1FallBack\trmsThresholdL1FallBack\tbCalculateNMEAGBS\tbVelocitySmooth\tuseAdjustHt\tantennaAdjust\tset_enable\tdwRtkDynamic\tphaseFilterOption_dwPosModel\tphaseFilterOption_bSFStaticSite\tphaseFilterOption_bSFOptionEnable\tphaseFilterOption_bUsedAvgCodePhase\tphaseFilterOption_bSFReportAllSats\tphaseFilterOption_bSFDualOnly\trtkNavOption_dwPosModel\trtkNavOption_bTimeSynchronized\trtkNavOption_dwMultipath\tNUM_NAV_MODES\tnum_mode_precedence\tNavModes...\tmode_precedences...\n";
             // The list items are the parsers themselves, and RegisterListeners casts the checked
             // ones back. The "ASCII message..." entry stands in for the names typed in
             // textBoxAsciiNames.
-            this.listView.Items.AddRange(new ListViewItem[] { new NovaDumpParser("PVT1B", "", Message.pvt1b), new NovaDumpParser("CHNLSTATUS1B", "", Message.chnlstatus1b), new NovaDumpParser("CHNLSTATUS1B", "AZEL", Message.chnlstatus1b), new NovaDumpParser("CHNLSTATUS1B", "TRK", Message.chnlstatus1b), new NovaDumpParser("CHNLSTATUS1B", "CNO", Message.chnlstatus1b), new NovaDumpParser("MEAS1B", "", Message.meas1b), new MessageDumpEPHEM1B("EPHEM1B", "", null), new NovaDumpParser("SFSATLIST1B", "", Message.sfsatlist1b), new NovaDumpParser("SFSTATUS1B", "", Message.sfstatus1b), new MessageDumpALM1B("ALM1B", "", null), new NovaDumpParser("ECHODGPSB", "", Message.echodgpsb), new MessageDumpSingleFile("RTKSTATUS1B", ref this.SetMessage_Del_RTKSTATUS1B, ref this.GetDumpString_Del_RTKSTATUS1B, str), new MessageDumpSingleFile("MBRTK1B", ref this.SetMessage_Del_MBRTK1B, ref this.GetDumpString_Del_MBRTK1B, str1), new MessageDumpSingleFile("NAVCONFIG1B", ref this.SetMessage_Del_NAVCONFIG1B, ref this.GetDumpString_Del_NAVCONFIG1B, str2), new NovaDumpParser("ASCII message...", "", null) });
+            this.listView.Items.AddRange(new ListViewItem[] { new NovaDumpParser("PVT1B", "", Message.pvt1b), new NovaDumpParser("CHNLSTATUS1B", "", Message.chnlstatus1b), new NovaDumpParser("CHNLSTATUS1B", "AZEL", Message.chnlstatus1b), new NovaDumpParser("CHNLSTATUS1B", "TRK", Message.chnlstatus1b), new NovaDumpParser("CHNLSTATUS1B", "CNO", Message.chnlstatus1b), new NovaDumpParser("MEAS1B", "", Message.meas1b), new MessageDumpEPHEM1B("EPHEM1B", "", null), new NovaDumpParser("SFSATLIST1B", "", Message.sfsatlist1b), new NovaDumpParser("SFSTATUS1B", "", Message.sfstatus1b), new MessageDumpALM1B("ALM1B", "", null), new NovaDumpParser("ECHODGPSB", "", Message.echodgpsb), new MessageDumpSingleFile("RTKSTATUS1B", ref this.SetMessage_Del_RTKSTATUS1B, ref this.GetDumpString_Del_RTKSTATUS1B, rtkStatusTitle), new MessageDumpSingleFile("MBRTK1B", ref this.SetMessage_Del_MBRTK1B, ref this.GetDumpString_Del_MBRTK1B, mbRtkTitle), new MessageDumpSingleFile("NAVCONFIG1B", ref this.SetMessage_Del_NAVCONFIG1B, ref this.GetDumpString_Del_NAVCONFIG1B, navConfigTitle), new NovaDumpParser("ASCII message...", "", null) });
             this.readTask = new Thread(new ThreadStart(this.HandleFileRead));
             this.readTask.Start();
         }
@@ -164,14 +164,14 @@ namespace PridaVia.Views.DataParsing
                     }
                     else
                     {
-                        char[] chrArray = new char[] { ' ', ',', '|', '.' };
+                        char[] separators = new char[] { ' ', ',', '|', '.' };
                         // Names may be separated by space, comma, pipe or period.
-                        string[] strArrays = this.textBoxAsciiNames.Text.Split(chrArray);
-                        for (int i = 0; i < strArrays.Length; i++)
+                        string[] names = this.textBoxAsciiNames.Text.Split(separators);
+                        for (int i = 0; i < names.Length; i++)
                         {
                             // The dictionary compares keys case-sensitively, so typed names are
                             // upper-cased before they are used as keys.
-                            NovaDumpParser novaDumpParser = new NovaDumpParser(strArrays[i].ToUpper(), "", null);
+                            NovaDumpParser novaDumpParser = new NovaDumpParser(names[i].ToUpper(), "", null);
                             if (!this.activeParsers.ContainsKey(novaDumpParser.GetMnemonic()))
                             {
                                 this.activeParsers.Add(novaDumpParser.GetMnemonic(), new List<NovaDumpParser>());
@@ -203,11 +203,6 @@ namespace PridaVia.Views.DataParsing
             {
                 this.continueParsing = false;
                 return;
-            }
-            ListView.CheckedListViewItemCollection checkedItems = this.listView.CheckedItems;
-            foreach (object enable in checkedItems)
-            {
-                ListViewItem listViewItem = (ListViewItem)enable;
             }
             // The AutoResetEvent releases the single waiting worker and then resets, so each press
             // starts one pass.
@@ -281,8 +276,7 @@ namespace PridaVia.Views.DataParsing
         {
             if (this.InvokeRequired)
             {
-                object[] objArray = new object[] { fileToClose };
-                this.Invoke(new StopParsingDel(this.StopParsing), objArray);
+                this.Invoke(new StopParsingDel(this.StopParsing), new object[] { fileToClose });
                 return;
             }
             if (fileToClose != null)
@@ -296,13 +290,12 @@ namespace PridaVia.Views.DataParsing
         {
             if (this.InvokeRequired)
             {
-                object[] objArray = new object[] { logFile };
-                this.Invoke(new UpdateParsingDel(this.UpdateParsing), objArray);
+                this.Invoke(new UpdateParsingDel(this.UpdateParsing), new object[] { logFile });
                 return;
             }
             // The multiplication is done in long before the division. Example: Position 5242880 of
             // Length 20971520 gives 524288000 / 20971520 = 25.
-            this.progressBar.Value = Convert.ToInt32(logFile.Position * (long)100 / logFile.Length);
+            this.progressBar.Value = Convert.ToInt32(logFile.Position * 100 / logFile.Length);
         }
 
         private void HandleFileRead()
@@ -335,14 +328,14 @@ namespace PridaVia.Views.DataParsing
                     // effect after the current block is fed through.
                     while (this.continueParsing)
                     {
-                        int num1 = fileStream.Read(buffer, 0, buffer.Length);
-                        if (num1 <= 0)
+                        int bytesRead = fileStream.Read(buffer, 0, buffer.Length);
+                        if (bytesRead <= 0)
                         {
                             break;
                         }
                         // The parser is fed one byte at a time. Parse returns true once a complete
                         // command has been queued, and that command is dequeued at once.
-                        for (int i = 0; i < num1; i++)
+                        for (int i = 0; i < bytesRead; i++)
                         {
                             if (parser.Parse(buffer[i]))
                             {
@@ -447,13 +440,11 @@ namespace PridaVia.Views.DataParsing
 
         private void textBoxFilename_TextChanged(object sender, EventArgs e)
         {
-            Button button = this.buttonScan;
             // Both buttons are enabled only while the typed path names an existing file, and this
             // is rechecked on every edit.
-            bool flag = File.Exists(this.textBoxFilename.Text);
-            bool flag1 = flag;
-            this.buttonParse.Enabled = flag;
-            button.Enabled = flag1;
+            bool fileExists = File.Exists(this.textBoxFilename.Text);
+            this.buttonParse.Enabled = fileExists;
+            this.buttonScan.Enabled = fileExists;
         }
 
         private void openFileDialogData_FileOk(object sender, CancelEventArgs e)
