@@ -31,12 +31,12 @@ namespace PridaVia.Views.DataParsing
             int numWrote = 0;
             // The text returned for one message is capped at 600 bytes.
             Int32 strSize = 600;
-            byte[] arr = new byte[strSize];
+            byte[] buf = new byte[strSize];
 
             //Allocate the memory and run copy
             int size = (Marshal.SizeOf(data[0]) * data.Length);
             IntPtr pnt = Marshal.AllocHGlobal(size);
-            IntPtr p2 = Marshal.AllocHGlobal(strSize);
+            IntPtr pntstr = Marshal.AllocHGlobal(strSize);
             try
             {
                 Marshal.Copy(data, 0, pnt, data.Length);
@@ -47,22 +47,22 @@ namespace PridaVia.Views.DataParsing
             // still written.
             if (SetMessage(pnt, data.Length))
             {
-                numWrote = GetDumpString(p2, strSize);
+                numWrote = GetDumpString(pntstr, strSize);
             }
             try
             {
                 if (numWrote > 0)
                 {
-                    Marshal.Copy(p2, arr, 0, numWrote);
+                    Marshal.Copy(pntstr, buf, 0, numWrote);
                 }
             }
             finally
             {
-                Marshal.FreeHGlobal(p2);
+                Marshal.FreeHGlobal(pntstr);
             }
 
             //Write the DumpString
-            str = System.Text.Encoding.ASCII.GetString(arr, 0, numWrote);
+            str = System.Text.Encoding.ASCII.GetString(buf, 0, numWrote);
             WriteDumpString(ref dumpStream, str, ref totalLines);
             Marshal.FreeHGlobal(pnt);
         }
