@@ -190,7 +190,7 @@ namespace PridaVia.Views.Firmware
 
         private void DecodeBOOTLOADB(Data.Command cmd)
         {
-            byte error = 0;
+            byte frameNumber = 0;
             // The reply is read in the same field order that SendBOOTLOADB writes after the tag:
             // size, function, status, sub-command, address.
             BinaryReader inputStream = new BinaryReader(new MemoryStream(cmd.Data));
@@ -204,14 +204,14 @@ namespace PridaVia.Views.Firmware
             bootStateFunction = funcResp;
             if (frameType == 1)        //train/data frame
             {
-                error = inputStream.ReadByte();      //error count
+                frameNumber = inputStream.ReadByte();      //frame number
             }
             // While data is loading, only a reply echoing the last address is an ack. Data frames
             // (sub-command 1) must also echo the frame number. In every other state any reply
             // counts as an ack.
             if (state == eState.NovaWaitLoadData)
             {
-                if (frameType == 1 && addr == lastSentData.address && error == lastSentData.frame)         //verify address/frame for data response
+                if (frameType == 1 && addr == lastSentData.address && frameNumber == lastSentData.frame)         //verify address/frame for data response
                 {
                     lastSentData.is_acked = true;
                 }
@@ -1484,9 +1484,9 @@ namespace PridaVia.Views.Firmware
         {
             // ST_name is indexed by the ping type. A PIO image sends "[BOOTLOADPIOA]PING,NAV", and
             // a GNSS image sends "[BOOTLOADA]PING,BOOT2".
-            string type = target == eTarget.GEN6PIO ? "[BOOTLOADPIOA]" : "[BOOTLOADA]";
-            type += "PING," + ST_name[pingType];
-            Manager.SendCommand(type);      // BOOTLOADA PING,NAV
+            string command = target == eTarget.GEN6PIO ? "[BOOTLOADPIOA]" : "[BOOTLOADA]";
+            command += "PING," + ST_name[pingType];
+            Manager.SendCommand(command);      // BOOTLOADA PING,NAV
             AddEventLine("Sent NOVA ping ASCII to " + ST_name[pingType]);
         }
 
@@ -1590,8 +1590,7 @@ namespace PridaVia.Views.Firmware
                 // Percentage of the image sent. For example, 1386 bytes of a 13860-byte image
                 // gives 10.
                 progressBarLoader.Value = (dataCount * 100) / (int)cSrec.Size;
-                string msg = "Downloading data " + dataCount + " of " + (cSrec.Size + 1) + " bytes...";
-                labelStatus.Text = msg;
+                labelStatus.Text = "Downloading data " + dataCount + " of " + (cSrec.Size + 1) + " bytes...";
             }
             else if (result == SRecord.eResult.RS_ERR)                                          // SRecErr
             {
