@@ -8,8 +8,6 @@ using System.IO.Ports;
 using PridaVia.Data;
 using PridaVia.Common;
 
-using MyType = System.UInt16;
-
 namespace PridaVia.Views.WebpageLoad
 {
     public partial class WebpageProgressDlg : Form
@@ -272,11 +270,11 @@ namespace PridaVia.Views.WebpageLoad
                 // The ping reply code selects the protocol version, and it must be set before the
                 // count field below is read: 0xB means a 32-bit count, 0x2 a 16-bit one. Other
                 // replies keep the version already learned.
-                if (cmd_resp == 0xB )
+                if (cmd_resp == (byte)InterfaceCmd.WB_PingVer1Rep)
                 {   version = 1;
                     m_cWebFile.SetLimits(version);
                 }
-                 else if (cmd_resp == 0x2)
+                 else if (cmd_resp == (byte)InterfaceCmd.WB_PingRep)
                 {        version = 0;
                          m_cWebFile.SetLimits(version);
 
@@ -308,7 +306,7 @@ namespace PridaVia.Views.WebpageLoad
                     case eNovaState.NovaWaitGetFile:
                         break;
                     case eNovaState.NovaWaitPing:
-                        if (cmd_resp == 0x2 || cmd_resp == 0xB)                            
+                        if (cmd_resp == (byte)InterfaceCmd.WB_PingRep || cmd_resp == (byte)InterfaceCmd.WB_PingVer1Rep)                            
                         {
                             if (result != 0)
                             {
@@ -324,7 +322,7 @@ namespace PridaVia.Views.WebpageLoad
 
                     case eNovaState.NovaWaitSetup:
                         AddEventLine("NovaWaitSetup");
-                        if (cmd_resp == 0x4)
+                        if (cmd_resp == (byte)InterfaceCmd.WB_SetupRep)
                         {
                             if (result != 0)
                             {
@@ -341,7 +339,7 @@ namespace PridaVia.Views.WebpageLoad
                         break;
 
                     case eNovaState.NovaWaitLoadData:
-                        if (cmd_resp == 0x6)
+                        if (cmd_resp == (byte)InterfaceCmd.WB_LoadDataRep)
                         {
                             if (result > 0)
                             {
@@ -361,7 +359,7 @@ namespace PridaVia.Views.WebpageLoad
                         break;
 
                     case eNovaState.NovaWaitChkCrc:
-                        if (cmd_resp == 8)
+                        if (cmd_resp == (byte)InterfaceCmd.WB_ChkCrcRep)
                         {
                             if (result != 0)
                             {
@@ -403,7 +401,7 @@ namespace PridaVia.Views.WebpageLoad
 
                     case eNovaState.NovaWaitWrite:
                         AddEventLine("NovaWaitWrite");
-                        if (cmd_resp == 10)
+                        if (cmd_resp == (byte)InterfaceCmd.WB_WriteFRep)
                         {
                             if (result != 0)
                             {
@@ -421,7 +419,7 @@ namespace PridaVia.Views.WebpageLoad
                         AddEventLine("NovaWaitCancel");
                         // The unit answers a cancel with a ping reply code, since cancel is sent
                         // as function 0x01.
-                        if (cmd_resp == 0x2 || cmd_resp == 0xB) 
+                        if (cmd_resp == (byte)InterfaceCmd.WB_PingRep || cmd_resp == (byte)InterfaceCmd.WB_PingVer1Rep) 
                         {
                             AddEventLine("Webpage Download has been canceled...");
                             if (MessageBox.Show("Webpage Loaded Aborted..", "", MessageBoxButtons.OK, MessageBoxIcon.Error) == DialogResult.OK)
@@ -450,11 +448,6 @@ namespace PridaVia.Views.WebpageLoad
         {
             if (cmd.Name.Equals("PIOPING"))
             {
-                byte[] _res = System.Text.Encoding.ASCII.GetBytes(cmd.Message);
-                string cutset = "\n\r\0"; //where we separate the string
-                char[] separators = cutset.ToCharArray();
-                string sMsg = cmd.Message.Split(separators)[0];
-              
                 if (m_eState == eNovaState.NovaWaitPingRestart)
                 {
                     // Setting the state to None first makes OnCancel take its close path instead
@@ -601,7 +594,7 @@ namespace PridaVia.Views.WebpageLoad
             datalen = respend - respstart;
 
             // Patches the zero placeholder written at the start of the header.
-            Common.Stuff.StuffU16((MyType)datalen, buffer, proplen);
+            Common.Stuff.StuffU16((UInt16)datalen, buffer, proplen);
 
             Byte[] crcBuffer = new byte[datalen];
             System.Array.Copy(buffer, respstart, crcBuffer, 0, datalen);
@@ -630,7 +623,7 @@ namespace PridaVia.Views.WebpageLoad
         }
         public void SendNovaPing()
         {
-            SendWEBLOADB(0x01, 0, 0, null);
+            SendWEBLOADB((int)InterfaceCmd.WB_PingCmd, 0, 0, null);
             curr_activity.Text = "Sent NOVA ping (" + (initPingCounter++) + "/" + uiTimerExpiryTargetForPING_BOOT + ")";
         }
 
@@ -648,7 +641,7 @@ namespace PridaVia.Views.WebpageLoad
 
             if (Length > 0)
             {
-                SendWEBLOADB(0x05, 1, Length, Buffer);
+                SendWEBLOADB((int)InterfaceCmd.WB_LoadDataCmd, 1, Length, Buffer);
 
                 LoadProgressBar.Value += (int)Length;
                 curr_activity.Text = "Downloading file: " + m_cWebFile.GetCurrentFile().name + " (" + m_cWebFile.GetCurrentFile().index + "/" +
@@ -712,7 +705,7 @@ namespace PridaVia.Views.WebpageLoad
                     {
                         fileName = m_cWebFile.GetCurrentFile().fullpathOnUnit;
                         AddEventLine("Sent NOVA setup for file: " + m_cWebFile.GetCurrentFile().name);
-                        SendWEBLOADB(0x03, 0, m_cWebFile.GetCurrentFile().size, System.Text.Encoding.ASCII.GetBytes(fileName));
+                        SendWEBLOADB((int)InterfaceCmd.WB_SetupCmd, 0, m_cWebFile.GetCurrentFile().size, System.Text.Encoding.ASCII.GetBytes(fileName));
                         m_nRetryCount = 0;
                     }
                     break;
@@ -726,7 +719,7 @@ namespace PridaVia.Views.WebpageLoad
                         Byte[] param = BitConverter.GetBytes(m_cWebFile.GetCurrentFile().crc);
                         // BitConverter gives the bytes in machine order, which is little-endian on
                         // x86 Windows.
-                        SendWEBLOADB(0x07, 0, 2, param);
+                        SendWEBLOADB((int)InterfaceCmd.WB_ChkCrcCmd, 0, 2, param);
 
                         AddEventLine("Sent NOVA check CRC");
                     }
@@ -736,7 +729,7 @@ namespace PridaVia.Views.WebpageLoad
                     {
                         Byte[] param = BitConverter.GetBytes((UInt16)0);
                         // Count is 0, so only the header goes out and the param is not included.
-                        SendWEBLOADB(0x09, 0, 0, param);
+                        SendWEBLOADB((int)InterfaceCmd.WB_WriteFCmd, 0, 0, param);
 
                         curr_activity.Text = "Writing to Drive...";
                     }
@@ -747,7 +740,7 @@ namespace PridaVia.Views.WebpageLoad
                         Byte[] param = BitConverter.GetBytes((UInt16)0);
                         // Cancel reuses function 0x01, the ping, which is why the cancel state
                         // waits for reply code 0x2 or 0xB. Count is 0, so the param is not sent.
-                        SendWEBLOADB(0x01, 0, 0, param);
+                        SendWEBLOADB((int)InterfaceCmd.WB_PingCmd, 0, 0, param);
                     }
                     break;
                 
